@@ -226,9 +226,9 @@ public class AchievementScroll : MonoBehaviour {
 		   PreviewLabs.PlayerPrefs.Flush();
 		}
 		
-		if(PreviewLabs.PlayerPrefs.GetInt("TotalItems_Stg5") >= 10 && !PreviewLabs.PlayerPrefs.GetBool("FoundAch32"))
+		if(PreviewLabs.PlayerPrefs.GetInt("TotalItems_Stg5") >= 10 && !PreviewLabs.PlayerPrefs.GetBool("FoundAch33"))
         {
-		   PreviewLabs.PlayerPrefs.SetBool("FoundAch32", true);
+		   PreviewLabs.PlayerPrefs.SetBool("FoundAch33", true);
 		   PreviewLabs.PlayerPrefs.Flush();
 		}	
 		

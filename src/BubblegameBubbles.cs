@@ -50,9 +50,9 @@ public class BubblegameBubbles : MonoBehaviour {
         }
         if (ID == 2)
         {
-            // The int overload gives a whole number from 0 to gravityRange.Length - 1, and 0 when
-            // the array is empty.
-            GetComponent<Rigidbody2D>().gravityScale = Random.Range(0, gravityRange.Length);
+            // The int overload gives an index from 0 to gravityRange.Length - 1, so the gravity is
+            // one of gravityRange's values.
+            GetComponent<Rigidbody2D>().gravityScale = gravityRange[Random.Range(0, gravityRange.Length)];
         }
     }
 

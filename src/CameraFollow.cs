@@ -34,9 +34,9 @@ public class CameraFollow : MonoBehaviour {
 	/// </summary>
 	public static float camlevel;
 	/// <summary>
-	/// maincam, pointcam and watercam together pick the Update branch. With maincam and pointcam
-	/// both true, which is how Start leaves them, no branch runs and the camera stays put until
-	/// another script changes the flags.
+	/// maincam, pointcam and watercam together pick the Update branch. Start leaves maincam false
+	/// and pointcam true, so the camera follows the centre point (the level preview) until a skip
+	/// hands it to the player.
 	/// </summary>
 	public static bool maincam;
 	public static bool pointcam;
@@ -267,7 +267,7 @@ public class CameraFollow : MonoBehaviour {
 
 		saws2 = GameObject.FindGameObjectsWithTag("Sawzip");
 
-		maincam = true;
+		maincam = false;
 
 		pointcam = true;
 

@@ -584,10 +584,10 @@ public class CampointMovement : MonoBehaviour
 			if (Input.touches [0].tapCount == 2 || Input.GetTouch (0).phase == TouchPhase.Canceled) {
 
 				// Stops the preview so it can't move the camera back after control has been handed
-				// over. MovetoNextpoint3 is not in this list.
+				// over.
 				StopCoroutine ("MovetoNextpoint");
 				StopCoroutine ("MovetoNextpoint2");
-				StopCoroutine ("MovetoNextpoint9");
+				StopCoroutine ("MovetoNextpoint3");
 
 				//move the campoint forward to a point when speeding up camera
 				if (Application.loadedLevelName == "Stage5") {

@@ -36,7 +36,7 @@ public class Icicle: MonoBehaviour {
 	void OnCollisionEnter2D(Collision2D col) {
 			// Hits are ignored once the player is no longer alive.
 			if (CameraFollow.playeralive) {
-				if (col.gameObject.tag == "Player" || col.gameObject.tag == "Npc" || col.gameObject.tag == "Platform" || col.gameObject.tag == "Crates")  {
+				if (col.gameObject.tag == "Player" || col.gameObject.tag == "NPC" || col.gameObject.tag == "Platform" || col.gameObject.tag == "Crates")  {
 					// The coroutine retags the icicle after 0.1 s, then spawns its fragments and
 					// destroys it 0.9 s later, 1 s in total.
 					StartCoroutine("DestroyIcicle");

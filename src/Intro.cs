@@ -181,7 +181,7 @@ public class Intro : MonoBehaviour
 	public string stFourUnlocked = "stageFourUnlocked";
 	public string stFiveUnlocked = "stageFiveUnlocked";
 	/// <summary>
-	/// Per-stage counters. UnlockAll writes each one as 135, the same as that stage's star sum.
+	/// Per-stage counters of levels won. UnlockAll writes each one as 10, all of the stage's levels.
 	/// </summary>
 	public string levelNumStageOne = "StageOneLevels";
 	public string levelNumStageTwo = "StageTwoLevels";
@@ -1144,9 +1144,9 @@ public class Intro : MonoBehaviour
 		PreviewLabs.PlayerPrefs.SetBool("stageFourUnlocked", true);
 		PreviewLabs.PlayerPrefs.SetBool("stageFiveUnlocked", true);
 		
-		// 135 is the star sum of this stage's levels, 3 × 10 + 7 × 15. Each stage's counter below
-		// uses the same value.
-		PreviewLabs.PlayerPrefs.SetInt("StageOneLevels", 135);
+		// Each stage's counter is its levels won, so all 10 count as won, as LoadNextLevel counts
+		// them.
+		PreviewLabs.PlayerPrefs.SetInt("StageOneLevels", 10);
 		PreviewLabs.PlayerPrefs.SetBool("Stg1_1Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg1_2Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg1_3Complete", true);
@@ -1158,7 +1158,7 @@ public class Intro : MonoBehaviour
 		PreviewLabs.PlayerPrefs.SetBool("Stg1_9Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg1_10Complete", true);
 		
-		PreviewLabs.PlayerPrefs.SetInt("StageTwoLevels", 135);
+		PreviewLabs.PlayerPrefs.SetInt("StageTwoLevels", 10);
 		PreviewLabs.PlayerPrefs.SetBool("Stg2_1Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg2_2Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg2_3Complete", true);
@@ -1170,7 +1170,7 @@ public class Intro : MonoBehaviour
 		PreviewLabs.PlayerPrefs.SetBool("Stg2_9Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg2_10Complete", true);
 		
-		PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", 135);
+		PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", 10);
 		PreviewLabs.PlayerPrefs.SetBool("Stg3_1Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg3_2Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg3_3Complete", true);
@@ -1182,7 +1182,7 @@ public class Intro : MonoBehaviour
 		PreviewLabs.PlayerPrefs.SetBool("Stg3_9Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg3_10Complete", true);
 		
-		PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", 135);
+		PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", 10);
 		PreviewLabs.PlayerPrefs.SetBool("Stg4_1Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg4_2Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg4_3Complete", true);
@@ -1194,7 +1194,7 @@ public class Intro : MonoBehaviour
 		PreviewLabs.PlayerPrefs.SetBool("Stg4_9Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg4_10Complete", true);
 
-		PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", 135);
+		PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", 10);
 		PreviewLabs.PlayerPrefs.SetBool("Stg5_1Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg5_2Complete", true);
 		PreviewLabs.PlayerPrefs.SetBool("Stg5_3Complete", true);

@@ -695,7 +695,7 @@ public class LoadNextLevel : MonoBehaviour {
 			{
 				// The flag key must be identical in this read and in the write below, because the
 				// prefs keys are case sensitive.
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg3_7Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg3_7Complete"))
 				{
 					stgThreelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", stgThreelevelswon); 
@@ -703,7 +703,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv3_7Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv3_8Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg3_7Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg3_7Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -714,7 +714,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 8)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg3_8Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg3_8Complete"))
 				{
 					stgThreelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", stgThreelevelswon); 
@@ -722,7 +722,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv3_8Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv3_9Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg3_8Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg3_8Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -733,7 +733,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 9)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg3_9Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg3_9Complete"))
 				{
 					stgThreelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", stgThreelevelswon); 
@@ -741,7 +741,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv3_9Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv3_10Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg3_9Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg3_9Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -752,7 +752,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 10)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg3_10Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg3_10Complete"))
 				{
 					stgThreelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageThreeLevels", stgThreelevelswon); 
@@ -762,7 +762,7 @@ public class LoadNextLevel : MonoBehaviour {
 					
 					// There is no Flush inside this block. The Flush after the star check below
 					// writes these values.
-					PreviewLabs.PlayerPrefs.SetBool("stg3_10Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg3_10Complete", true);
 				}
 				
 				if(Score.stars > starsGathered)
@@ -857,7 +857,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 5)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_5Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_5Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -865,7 +865,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_5Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv4_6Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_5Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_5Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -876,7 +876,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 6)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_6Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_6Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -884,7 +884,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_6Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv4_7Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_6Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_6Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -895,7 +895,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 7)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_7Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_7Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -903,7 +903,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_7Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv4_8Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_7Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_7Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -914,7 +914,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 8)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_8Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_8Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -922,7 +922,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_8Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv4_9Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_8Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_8Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -933,7 +933,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 9)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_9Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_9Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -941,7 +941,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_9Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv4_10Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_9Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_9Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -952,7 +952,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 10)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg4_10Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg4_10Complete"))
 				{
 					stgFourlevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFourLevels", stgFourlevelswon); 
@@ -960,7 +960,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv4_10Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_1Unlocked",true);  
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg4_10Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg4_10Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1056,7 +1056,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 5)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_5Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_5Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
@@ -1064,7 +1064,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_5Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_6Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_5Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_5Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1075,7 +1075,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 6)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_6Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_6Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
@@ -1083,7 +1083,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_6Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_7Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_6Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_6Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1094,7 +1094,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 7)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_7Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_7Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
@@ -1102,7 +1102,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_7Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_8Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_7Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_7Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1113,7 +1113,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 8)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_8Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_8Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
@@ -1121,7 +1121,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_8Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_9Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_8Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_8Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1132,7 +1132,7 @@ public class LoadNextLevel : MonoBehaviour {
 			}
 			if(levelNumber == 9)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_9Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_9Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
@@ -1140,7 +1140,7 @@ public class LoadNextLevel : MonoBehaviour {
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_9Found",Score.stars);
 					PreviewLabs.PlayerPrefs.SetBool("Lv5_10Unlocked",true); 
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_9Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_9Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -1152,14 +1152,14 @@ public class LoadNextLevel : MonoBehaviour {
 			// This is the last level of the game, so nothing further is unlocked here.
 			if(levelNumber == 10)
 			{
-				if(!PreviewLabs.PlayerPrefs.GetBool("stg5_10Complete"))
+				if(!PreviewLabs.PlayerPrefs.GetBool("Stg5_10Complete"))
 				{
 					stgFivelevelswon++;
 					PreviewLabs.PlayerPrefs.SetInt("StageFiveLevels", stgFivelevelswon); 
 					
 					PreviewLabs.PlayerPrefs.SetInt("Lv5_10Found",Score.stars);
 					
-					PreviewLabs.PlayerPrefs.SetBool("stg5_10Complete", true);
+					PreviewLabs.PlayerPrefs.SetBool("Stg5_10Complete", true);
 					PreviewLabs.PlayerPrefs.Flush();
 				}
 				
@@ -2781,7 +2781,7 @@ public class LoadNextLevel : MonoBehaviour {
 		
 		// This compares the stage total from Start plus this run's stars. The stage total already
 		// includes this level's earlier best, so on a replay the sum can count that level twice.
-		if (Application.loadedLevelName == "Stage1" && totStg1Stars + Score.stars == 3 && !PreviewLabs.PlayerPrefs.GetBool("Q4"))
+		if (Application.loadedLevelName == "Stage1" && totStg1Stars + Score.stars == 135 && !PreviewLabs.PlayerPrefs.GetBool("Q4"))
 		{
 			PreviewLabs.PlayerPrefs.SetBool("Q4", true);
 			yield return new WaitForSeconds(1f);

@@ -6,38 +6,10 @@ using UnityEngine;
 /// Places the level 3 layout at fixed world positions, and only when LoadNextLevel.levelNumber is
 /// 3; any other level number leaves the scene untouched.
 /// </summary>
-public	class	SceneFiveobjects	:	MonoBehaviour {
-	public	GameObject	NPC;
-	public	GameObject	Beams;
-	public	GameObject	Bgmain;
-	public	GameObject	BgOverflow;
-	public	GameObject	Bumperthree;
-	public	GameObject	CamswitchTwo;
-	public	GameObject	EdgesforegrdL;
-	public	GameObject	EdgesforegrdR;
-	public	GameObject	levelTriggers;
-	public	GameObject	levelVertBorder;
-	public	GameObject	levelExitLeft;
-	public	GameObject	Lexitsign;
-	public	GameObject	ExitPostL;
-	public	GameObject	MetalCrate;
-	public	GameObject	MetalcrateStatic;
-	public	GameObject	Miscone;
-	public	GameObject	Misctwo;
-	public	GameObject	Miscfour;
-	public	GameObject	Miscfive;
-	public	GameObject	Moon;
-	public	GameObject	NPCForceTriggone;
-	public	GameObject	Platformone;
-	public	GameObject	Platformtwo;
-	public	GameObject	Platformthree;
-	public	GameObject	Roadone;
-	public	GameObject	Sky;
-	public	GameObject	Spikeball;
-	public	GameObject	Water;
+public	partial	class	SceneFiveobjects	:	MonoBehaviour {
 
 	/// <summary>
-	/// Nothing in this class calls MakeLev3, so every call to it creates a full new set of copies;
+	/// Awake calls MakeLev3 for level 3. Every call to it creates a full new set of copies;
 	/// calling it twice stacks duplicate objects at the same positions.
 	/// </summary>
 	void MakeLev3 () {

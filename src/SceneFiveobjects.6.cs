@@ -1,50 +1,12 @@
 using UnityEngine;
 
-public class SceneFiveobjects : MonoBehaviour 
+public partial class SceneFiveobjects : MonoBehaviour 
 {
-    public GameObject NPC;
-    public GameObject Beams;
-    public GameObject Bgmain;
-    public GameObject BgOverflow;
-    public GameObject Boulderlarge;
-    public GameObject Bouldermedium;
-    public GameObject BoulderTrigg;
-    public GameObject Bumperfive;
-    public GameObject Bumpersix;
-    public GameObject CinderBlockone;
-    public GameObject CrateSlingtwo;
-    public GameObject CrateSlingthree;
-    public GameObject CrateSlingfour;
-    public GameObject EdgesforegrdL;
-    public GameObject EdgesforegrdR;
-    public GameObject levelTriggers;
-    public GameObject levelVertBorder;
-    public GameObject VertObjectBorder;
-    public GameObject levelExitLeft;
-    public GameObject Lexitsign;
-    public GameObject ExitPostL;
-    public GameObject MetalCrate;
-    public GameObject MetalcrateStatic;
-    public GameObject Miscthree;
-    public GameObject Miscfour;
-    public GameObject Miscfive;
-    public GameObject Moon;
-    public GameObject NPCForceTriggone;
-    public GameObject Platformone;
-    public GameObject Platformtwo;
-    public GameObject Platformthree;
-    public GameObject Roadone;
-    public GameObject Sky;
-    public GameObject Springplanks;
-    public GameObject Steelplanks;
-    public GameObject Water;
-    public GameObject WoodCrate;
 
     /// <summary>
     /// Places every level-five piece at a fixed world position with identity rotation. It does
-    /// nothing unless LoadNextLevel.levelNumber is exactly 5. Nothing in this class calls it, so it
-    /// runs only if something else invokes it by name. Each call creates a full new set of copies,
-    /// so calling it twice duplicates the whole level.
+    /// nothing unless LoadNextLevel.levelNumber is exactly 5. Awake calls it for level 5. Each call
+    /// creates a full new set of copies, so calling it twice duplicates the whole level.
     /// </summary>
     void MakeLev5()
     {

@@ -5,60 +5,12 @@ using UnityEngine;
 /// skipped on its own, so leaving one empty removes only that piece and never stops the others from
 /// being placed.
 /// </summary>
-public class SceneFourobjects : MonoBehaviour
+public partial class SceneFourobjects : MonoBehaviour
 {
-    public GameObject NPC;
-    public GameObject Beams;
-    public GameObject Bgmain;
-    public GameObject BgOverflowL;
-    public GameObject BgOverflowR;
-    public GameObject Boulderlarge;
-    public GameObject Bouldermedium;
-    public GameObject Bumpertwo;
-    public GameObject Bumperthree;
-    public GameObject Bumperfour;
-    public GameObject CamswitchOne;
-    public GameObject CinderBlockone;
-    public GameObject CinderBlocktwo;
-    public GameObject EdgesforegrdLeft;
-    public GameObject EdgesforegrdRight;
-    public GameObject Fences;
-    public GameObject Fxone;
-    public GameObject Fxtwo;
-    public GameObject Fxthree;
-    public GameObject levelTriggers;
-    public GameObject levelVertBorder;
-    public GameObject VertObjectBorder;
-    public GameObject levelExitRight;
-    public GameObject Rexitsign;
-    public GameObject ExitPostR;
-    public GameObject MetalCrate;
-    public GameObject MetalcrateStatic;
-    public GameObject Misctwo;
-    public GameObject Miscfour;
-    public GameObject Miscfive;
-    public GameObject Moon;
-    public GameObject NPCForceTriggone;
-    public GameObject PlantOne;
-    public GameObject PlantTwo;
-    public GameObject Platformone;
-    public GameObject Platformtwo;
-    public GameObject Platformthree;
-    public GameObject Roadtwo;
-    public GameObject RockStatic;
-    public GameObject Sky;
-    public GameObject Spikeball;
-    public GameObject Springplanks;
-    public GameObject Steelplanks;
-    public GameObject Water;
-    public GameObject WoodCrate;
-
-    bool enableFX = false;
     
     /// <summary>
-    /// Nothing in this class calls this method, so it runs only if another component or an event
-    /// invokes it. Calling it twice places a second full copy of the stage, because nothing checks
-    /// what already exists.
+    /// Awake calls this method for level 2. Calling it twice places a second full copy of the
+    /// stage, because nothing checks what already exists.
     /// </summary>
     void MakeLev2()
     {
@@ -104,8 +56,8 @@ public class SceneFourobjects : MonoBehaviour
                 Instantiate(RockStatic, ObjPos, Quaternion.identity);
             }
 
-            // enableFX starts false and nothing shown sets it, so none of the effects below are
-            // placed unless that field is changed.
+            // Awake sets enableFX from AllowEffects; with it off, none of the effects below are
+            // placed.
             if (enableFX)
             {
                 // Fxone and Fxtwo also need shader level 30 or higher and a scaled density of at

@@ -90,7 +90,7 @@ public partial class SceneFourobjects : MonoBehaviour {
 				momsMansion = new Vector3( 35.5f, 26.5f, 0.0f);
 				Instantiate(Moon, momsMansion, Quaternion.identity);
 			}
-			if (Bumperfour)
+			if (Bumperone)
 			{
 				momsMansion = new Vector3(17.7f, 11.7f, 0.0f);
 				Instantiate(Bumperone, momsMansion, Quaternion.identity);

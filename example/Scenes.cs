@@ -1,0 +1,349 @@
+// The host's scenes: since the engine's scene files are not part of this project, each builder
+// puts into the scene blank placeholder objects with the names, tags, layers, colliders and the
+// game's own components that its scripts look up. Art and sounds are blank placeholders.
+using System;
+using System.Linq;
+using System.Reflection;
+using UnityEngine;
+
+public static class Scenes
+{
+	public static readonly string[] Names =
+	{
+		"Intro", "Stage1", "Stage2", "Stage3", "Stage4", "Stage5", "Start", "StagesMain",
+		"StagesMenu1", "StagesMenu2", "StagesMenu3", "StagesMenu4", "StagesMenu5",
+		"Tools", "Collectibles", "Achievements", "StageFinal",
+	};
+
+	/// <summary>The build list (index N is StageN for N 1..5) and a builder for each scene.</summary>
+	public static void Register()
+	{
+		Engine.BuildList = Names;
+		Engine.Scene("Intro", () => Add<Intro>(Obj("Intro")));
+		Engine.Scene("Start", StartMenu);
+		Engine.Scene("StagesMain", StagesMain);
+		for (int s = 1; s <= 5; s++)
+		{
+			int stage = s;
+			Engine.Scene("StagesMenu" + stage, () => StagesMenu(stage));
+			Engine.Scene("Stage" + stage, () => Stage(stage));
+		}
+		Engine.Scene("Tools", Tools);
+		Engine.Scene("Collectibles", Collectibles);
+		Engine.Scene("Achievements", Achievements);
+		Engine.Scene("StageFinal", StageFinal);
+	}
+
+	// ---- helpers ----
+
+	public static GameObject Obj(string name, string tag = "Untagged", float x = 0, float y = 0, string layer = "Default", Transform parent = null)
+	{
+		var go = new GameObject(name) { tag = tag, layer = LayerMask.NameToLayer(layer) };
+		go.transform.parent = parent;
+		go.transform.position = new Vector3(x, y, 0);
+		return go;
+	}
+
+	/// <summary>Adds a component, lets the builder set it up, then gives every reference field
+	/// still empty a blank placeholder, as the scene file would hold.</summary>
+	public static T Add<T>(GameObject go, Action<T> setup = null) where T : Component
+	{
+		var c = go.AddComponent<T>();
+		if (setup != null) setup(c);
+		if (c is MonoBehaviour) Fill(c);
+		return c;
+	}
+
+	static void Fill(object c)
+	{
+		foreach (var f in c.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.GetValue(c) == null))
+		{
+			var t = f.FieldType;
+			if (t == typeof(GameObject)) f.SetValue(c, Engine.Prefab(f.Name));
+			else if (t.IsArray && t.GetElementType() == typeof(GameObject))
+				f.SetValue(c, Enumerable.Range(0, 10).Select(i => Engine.Prefab(f.Name + i)).ToArray());
+			else if (t.IsArray && typeof(Component).IsAssignableFrom(t.GetElementType()))
+			{
+				var array = Array.CreateInstance(t.GetElementType(), 1);
+				array.SetValue(Engine.Prefab(f.Name).AddComponent(t.GetElementType()), 0);
+				f.SetValue(c, array);
+			}
+			else if (t.IsArray && typeof(UnityEngine.Object).IsAssignableFrom(t.GetElementType()))
+			{
+				var array = Array.CreateInstance(t.GetElementType(), 4);
+				for (int i = 0; i < 4; i++) array.SetValue(Blank(t.GetElementType(), f.Name + i), i);
+				f.SetValue(c, array);
+			}
+			else if (typeof(UnityEngine.Object).IsAssignableFrom(t) && !typeof(Component).IsAssignableFrom(t)) f.SetValue(c, Blank(t, f.Name));
+			else if (t == typeof(GUIStyle)) f.SetValue(c, new GUIStyle());
+		}
+	}
+
+	static object Blank(Type t, string name)
+	{
+		var o = (UnityEngine.Object)Activator.CreateInstance(t);
+		o.name = name;
+		return o;
+	}
+
+	/// <summary>Sets a private serialized field, as the scene file does.</summary>
+	public static void Set(object c, string field, object value)
+	{
+		c.GetType().GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).SetValue(c, value);
+	}
+
+	/// <summary>A control: a small box collider, a sprite and the game's TapButton.</summary>
+	public static TapButton Button(int id, Camera cam, float x = 0, float y = 0, string layer = "Menu", Action<TapButton> setup = null)
+	{
+		var go = Obj("Button" + id, "Untagged", x, y, layer);
+		go.AddComponent<SpriteRenderer>();
+		go.AddComponent<BoxCollider2D>().size = new Vector2(0.3f, 0.3f);
+		return Add<TapButton>(go, b => { b.ButtonId = id; b.guicam = cam; if (setup != null) setup(b); });
+	}
+
+	public static Camera Camera(string name = "Main Camera", string tag = "MainCamera")
+	{
+		var go = Obj(name, tag);
+		go.transform.position = new Vector3(0, 0, -10);
+		return go.AddComponent<Camera>();
+	}
+
+	static GUIText Text(GameObject go)
+	{
+		var text = go.AddComponent<GUIText>();
+		text.font = new Font { name = "font" };
+		return text;
+	}
+
+	/// <summary>A window prefab that closes on a tap (DestroyWindow Id 2) and shows a text.</summary>
+	static GameObject Window<T>(string name, Action<T> setup = null) where T : MonoBehaviour
+	{
+		var window = Engine.Prefab(name);
+		window.AddComponent<SpriteRenderer>();
+		window.AddComponent<BoxCollider2D>().size = new Vector2(4, 3);
+		Text(window);
+		Add<DestroyWindow>(window, w => w.Id = 2);
+		Add(window, setup);
+		return window;
+	}
+
+	/// <summary>The player, Jonny: body, ground check, push collider and the game's scripts.</summary>
+	static GameObject Player(bool play)
+	{
+		var jonny = Obj("Jonny", "Player", 0, 0, "Player");
+		jonny.AddComponent<Rigidbody2D>();
+		jonny.AddComponent<Animator>();
+		jonny.AddComponent<AudioSource>();
+		jonny.AddComponent<PolygonCollider2D>();
+		Obj("GroundCheck", "Untagged", 0, -0.5f, "Default", jonny.transform);
+		var push = Obj("PushCollider", "PushCollider", 0.5f, 0, "Default", jonny.transform);
+		push.AddComponent<BoxCollider2D>().isTrigger = true;
+		push.AddComponent<AudioSource>();
+		Add<PushTrigg>(push);
+		Add<PlatformerCharacter2D>(jonny, p => Set(p, "whatIsGround", (LayerMask)LayerMask.GetMask("Ground")));
+		if (play)
+		{
+			Add<Platformer2DUserControl>(jonny);
+			Add<PlayerHealth>(jonny);
+			Add<Score>(jonny);
+		}
+		var ground = Obj("Ground", "Platform", 0, -1, "Ground");
+		ground.AddComponent<BoxCollider2D>().size = new Vector2(1000, 1);
+		return jonny;
+	}
+
+	static void Menu(Camera cam)
+	{
+		Add<AndroidBackButton>(Obj("BackKey"));
+		Add<ControllingCameraAspectScript>(cam.gameObject);
+	}
+
+	// ---- scenes ----
+
+	static void StartMenu()
+	{
+		var cam = Camera();
+		Menu(cam);
+		Button(1, cam);
+		Button(2, cam);
+		Button(4, cam);
+		Button(6, cam);
+		Player(false);
+		var spawner = Obj("PropSpawner", "Untagged", 0, 4);
+		Add<SpawnObject>(spawner, s => { s.ID = 1; s.minTimeBetweenSpawns = 1; s.maxTimeBetweenSpawns = 2; });
+		var catcher = Obj("BalloonCatcher", "Untagged", 0, 8);
+		catcher.AddComponent<BoxCollider2D>().isTrigger = true;
+		Add<SpawnBalloons>(catcher, s => s.Balloons = Enumerable.Range(1, 4).Select(i =>
+		{
+			var balloon = Engine.Prefab("Balloon" + i);
+			Engine.Prefab("BalloonBody", balloon.transform).tag = "Balloon" + i;
+			balloon.transform.Find("BalloonBody").gameObject.AddComponent<CircleCollider2D>();
+			return balloon;
+		}).ToArray());
+		var bumper = Obj("Bumper", "Untagged", 9, 0);
+		bumper.AddComponent<BoxCollider2D>();
+		Add<DestroyByobject>(bumper);
+	}
+
+	static void StagesMain()
+	{
+		var cam = Camera();
+		Menu(cam);
+		Button(5, cam);
+		Button(3, cam);
+		Button(16, cam, -4, 0);
+		for (int s = 2; s <= 5; s++)
+			Button(15 + s, cam, -4 + 2 * (s - 1), 0, "Menu", b => b.windowone = Window<StarsNeeded>("StarsWindow"));
+		for (int s = 1; s <= 5; s++)
+		{
+			var label = Obj("StageStars" + s, "Untagged", -4 + 2 * (s - 1), -1.5f);
+			Text(label);
+			Add<StarsLabels>(label, l => l.Id = 5000 + s);
+			Add<Destroyer>(Obj("StageLock" + s, "Untagged", -4 + 2 * (s - 1), 0.5f), d => d.Id = 10 + s);
+		}
+	}
+
+	static void StagesMenu(int stage)
+	{
+		var cam = Camera();
+		Menu(cam);
+		Button(5, cam);
+		Button(3, cam);
+		for (int level = 1; level <= 10; level++)
+		{
+			int id = stage * 100 + level;
+			float x = -4 + 2 * ((level - 1) % 5), y = 1.5f - 3 * ((level - 1) / 5);
+			Button(id, cam, x, y);
+			var label = Obj("LevelStars" + id, "Untagged", x, y - 0.8f);
+			Text(label);
+			Add<StarsLabels>(label, l => l.Id = id);
+			Add<Destroyer>(Obj("LevelArt" + id, "Untagged", x, y + 0.8f), d => d.Id = id);
+		}
+	}
+
+	static readonly Type[] Builders = { typeof(SceneOneobjects), typeof(SceneTwoobjects), typeof(SceneThreeobjects), typeof(SceneFourobjects), typeof(SceneFiveobjects) };
+
+	/// <summary>A pickup prefab: tagged so that Score tells it apart, with a trigger collider.</summary>
+	static GameObject Pickup(string name, string tag)
+	{
+		var p = Engine.Prefab(name);
+		p.tag = tag;
+		p.AddComponent<CircleCollider2D>().isTrigger = true;
+		return p;
+	}
+
+	static void Stage(int stage)
+	{
+		// The level builder first: its Awake reads the saved level that the other scripts' Awake use.
+		var level = Obj("LevelBuilder").AddComponent(Builders[stage - 1]);
+		var pickups = new[] { "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten" };
+		foreach (var f in level.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType == typeof(GameObject)))
+			f.SetValue(level, f.Name == "PickupStar" ? Pickup(f.Name, "PickupStar") : f.Name == "PickupSpecial" ? Pickup(f.Name, "PickupSpecial")
+				: pickups.Any(n => f.Name == "Pickup" + n) ? Pickup(f.Name, "Pickup") : Engine.Prefab(f.Name));
+
+		var cam = Camera();
+		Add<CameraFollow>(cam.gameObject, c => { c.spawnbat = Obj("Spawnbat"); c.spawncrow = Obj("Spawncrow"); });
+		var gui = Camera("GUI Camera", "guicam");
+		Add<ControllingCameraAspectScript>(cam.gameObject);
+		Add<CampointMovement>(Obj("CentercamPoint", "CentercamPoint"), c => c.movepoint = new[] { Obj("MovePoint1"), Obj("MovePoint2") });
+
+		var jonny = Player(true);
+		Add<FollowPlayer>(Obj("HudStars", "Untagged", 0, 4), f => { f.ID = 2; f.offset = new Vector3(-7, 4, 10); });
+		var bar = Obj("HealthBar", "Untagged", -7, 4.5f);
+		bar.AddComponent<SpriteRenderer>();
+		Add<FollowPlayer>(bar, f => f.ID = 1);
+
+		var npc = Obj("NPC", "NPC", 3, 0, "NPC");
+		npc.AddComponent<Rigidbody2D>();
+		npc.AddComponent<Animator>();
+		npc.AddComponent<AudioSource>();
+		npc.AddComponent<BoxCollider2D>();
+		Obj("GroundCheck", "Untagged", 3, -0.5f, "Default", npc.transform);
+		var pushed = Obj("NpcPushCollider", "NPCpushCollider", 3, 0, "Default", npc.transform);
+		pushed.AddComponent<BoxCollider2D>().isTrigger = true;
+		pushed.AddComponent<AudioSource>();
+		Add<PushTriggNpc>(pushed);
+		Add<FlipNpc>(pushed);
+		Add<PlatformerNpc2D>(npc, n => Set(n, "whatIsGround", (LayerMask)LayerMask.GetMask("Ground")));
+		Add<LoadNextLevel>(npc);
+		Add<DeathSounds>(npc);
+
+		var exit = Obj("Exit", "Levelchanger", 30, 0);
+		exit.AddComponent<BoxCollider2D>().isTrigger = true;
+		Obj("BgMusic", "bgmusic").AddComponent<AudioSource>();
+		Obj("Saw", "Saw", 10, 2).AddComponent<CircleCollider2D>();
+		Obj("Spikes", "Enemy", 12, -0.5f).AddComponent<BoxCollider2D>();
+		Button(5, gui);
+		Button(8, gui);
+		Add<AndroidBackButton>(Obj("BackKey"));
+		Add<Destroyer>(Obj("PreviewHint"), d => d.Id = 1);
+	}
+
+	static void Tools()
+	{
+		var cam = Camera();
+		Menu(cam);
+		foreach (var id in new[] { 5, 8, 10, 12, 13, 14, 1100, 1101, 1102, 1103 }) Button(id, cam);
+		Button(11, cam, 0, 0, "Menu", b => b.windowone = Window<StarsLabels>("InfoWindow", l => l.Id = 1000));
+		var reset = Obj("ResetButton", "Untagged", 0, -3.5f, "UI");
+		reset.AddComponent<SpriteRenderer>();
+		reset.AddComponent<BoxCollider2D>().size = new Vector2(0.3f, 0.3f);
+		Add<DestroyWindow>(reset, w => w.Id = 3);
+	}
+
+	static void Collectibles()
+	{
+		var cam = Camera();
+		Menu(cam);
+		Button(5, cam);
+		Button(9, cam);
+		Player(false);
+		var itemWindow = Window<ItemsText>("ItemWindow", t => t.ID = 1);
+		var desc = Engine.Prefab("ItemDescription", itemWindow.transform);
+		Text(desc);
+		Add<ItemsText>(desc, t => t.ID = 2);
+		for (int i = 0; i < 10; i++)
+		{
+			var item = Obj("Item" + (i + 1), "Untagged", -4 + 2 * (i % 5), 2 - 2 * (i / 5), "NoWreckercoll");
+			item.AddComponent<SpriteRenderer>();
+			item.AddComponent<BoxCollider2D>().size = new Vector2(0.5f, 0.5f);
+			int id = i;
+			Add<CollectibleGui>(item, c => { c.ID = id; c.windowone = itemWindow; });
+		}
+		var bubbles = new[] { 0, 1, 2 }.Select(id =>
+		{
+			var bubble = Engine.Prefab("Bubble" + id);
+			bubble.AddComponent<Rigidbody2D>();
+			bubble.AddComponent<SpriteRenderer>();
+			bubble.AddComponent<CircleCollider2D>().isTrigger = true;
+			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 1f }; });
+			return bubble.GetComponent<Rigidbody2D>();
+		}).ToArray();
+		Add<SpawnObject>(Obj("BubbleSpawner", "Untagged", 0, 6), s => { s.ID = 3; s.backgroundProp = bubbles; });
+		Obj("Water", "splash", 0, -4.5f).AddComponent<BoxCollider2D>().size = new Vector2(100, 1);
+	}
+
+	static void Achievements()
+	{
+		var cam = Camera();
+		Menu(cam);
+		Button(5, cam);
+		Add<AchievementScroll>(Obj("AchievementList"), a =>
+		{
+			a.numRows = 40;
+			a.rowSize = new Vector2(600, 100);
+			a.windowMargin = new Vector2(20, 20);
+			a.listMargin = new Vector2(10, 10);
+		});
+	}
+
+	static void StageFinal()
+	{
+		var cam = Camera();
+		Menu(cam);
+		Player(false);
+		var ending = Obj("Ending");
+		Text(ending);
+		Add<DestroyWindow>(ending, w => { w.Id = 6; w.duration = 10; });
+	}
+}
