@@ -232,7 +232,7 @@ public static class Scenes
 		return p;
 	}
 
-	static void Stage(int stage)
+	public static void Stage(int stage)
 	{
 		// The level builder first: its Awake reads the saved level that the other scripts' Awake use.
 		var level = Obj("LevelBuilder").AddComponent(Builders[stage - 1]);
@@ -243,11 +243,14 @@ public static class Scenes
 
 		var cam = Camera();
 		Add<CameraFollow>(cam.gameObject, c => { c.spawnbat = Obj("Spawnbat"); c.spawncrow = Obj("Spawncrow"); });
+		// The controls live in the GUI camera's own space, away from the level.
 		var gui = Camera("GUI Camera", "guicam");
+		gui.transform.position = new Vector3(0, -100, -10);
 		Add<ControllingCameraAspectScript>(cam.gameObject);
 		Add<CampointMovement>(Obj("CentercamPoint", "CentercamPoint"), c => c.movepoint = new[] { Obj("MovePoint1"), Obj("MovePoint2") });
 
 		var jonny = Player(true);
+		jonny.GetComponent<PlatformerCharacter2D>().spawnStart = Enumerable.Range(0, 10).Select(i => Obj("Spawn" + i, "Untagged", 2 * i, 0)).ToArray();
 		Add<FollowPlayer>(Obj("HudStars", "Untagged", 0, 4), f => { f.ID = 2; f.offset = new Vector3(-7, 4, 10); });
 		var bar = Obj("HealthBar", "Untagged", -7, 4.5f);
 		bar.AddComponent<SpriteRenderer>();
@@ -277,7 +280,24 @@ public static class Scenes
 		Button(8, gui);
 		Add<AndroidBackButton>(Obj("BackKey"));
 		Add<Destroyer>(Obj("PreviewHint"), d => d.Id = 1);
+		var help = HelpIds[stage - 1];
+		for (int i = 0; i < help.Length; i++)
+		{
+			var popup = Obj("Help" + help[i], "Untagged", -6 + 1.5f * i, -96.5f);
+			popup.AddComponent<SpriteRenderer>();
+			Button(help[i], gui, -6 + 1.5f * i, -96.5f, "NoWreckercoll").transform.parent = popup.transform;
+		}
 	}
+
+	/// <summary>The help popups of each stage, by the id of their close button.</summary>
+	static readonly int[][] HelpIds =
+	{
+		new[] { 3001, 30011, 30012, 30013, 3002, 30021, 3003, 30031 },
+		new[] { 3004, 3005, 3006, 3007, 3008, 3009 },
+		new[] { 3010, 3011 },
+		new[] { 3012, 3013, 3014 },
+		new[] { 3015, 3016, 3017 },
+	};
 
 	static void Tools()
 	{
