@@ -17,6 +17,8 @@ public abstract class GameTest
 		Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "game-tests", Guid.NewGuid().ToString());
 		Application.platform = RuntimePlatform.Android;
 		Scenes.Register();
+		// Static in the game: a goal reached at the end of the previous test would end the next level.
+		LoadNextLevel.reachedGoal = false;
 	}
 
 	/// <summary>Loads a scene and runs its first frame (Start).</summary>

@@ -188,4 +188,262 @@ public class LevelTests : GameTest
 			Screen.height = 720;
 		}
 	}
+
+	[Fact]
+	public void PushingTheNpcSetsThePosesTurnsItAndPlaysItsSounds()
+	{
+		Play(1, 1);
+		GameObject push = Find("PushCollider"), npcPush = Find("NpcPushCollider"), npc = Find("NPC");
+		Engine.TriggerEnter(push, npcPush);
+		Assert.True(Find("Jonny").GetComponent<Animator>().GetBool("Pushing"));
+		Assert.True(npc.GetComponent<Animator>().GetBool(Animator.StringToHash("Pushed")));
+		Engine.Step();
+		Assert.True(npc.transform.localScale.x < 0);
+
+		Engine.TriggerExit(push, npcPush);
+		Assert.False(npc.GetComponent<Animator>().GetBool("Pushed"));
+		Assert.False(Find("Jonny").GetComponent<Animator>().GetBool("Pushing"));
+		Assert.False(Saw("sound pushSound"));
+
+		npc.transform.position = npc.transform.position + new Vector3(0, 5, 0);
+		Engine.Step();
+		Assert.True(PlatformerNpc2D.airborn);
+		Engine.TriggerEnter(push, npcPush);
+		Engine.TriggerExit(push, npcPush);
+		Assert.True(Saw("sound pushSound"));
+
+		Touch("NPC", "Exit");
+		Assert.True(Saw("sound deathClip"));
+	}
+
+	[Fact]
+	public void NpcContactsSetOffExplosionsAndBumpers()
+	{
+		Play(1, 1);
+		var mine = Scenes.Obj("Mine", "Untagged", 5, 0);
+		mine.AddComponent<BoxCollider2D>().isTrigger = true;
+		Scenes.Add<Explosion>(mine);
+		var bumper = Scenes.Obj("Bumper", "Untagged", 6, 0);
+		var collider = bumper.AddComponent<BoxCollider2D>();
+		Scenes.Add<DisableOncontact>(bumper);
+		Engine.Step();
+
+		Touch("Mine", "NPC");
+		Assert.NotNull(GameObject.Find("explosion(Clone)"));
+		Touch("Bumper", "NPC");
+		Engine.Run(0.6f);
+		Assert.False(collider.enabled);
+		Engine.Run(1);
+		Assert.True(collider.enabled);
+	}
+
+	[Fact]
+	public void ScoreCountsStarsTheItemAndTheSpecialAndRemovesThem()
+	{
+		Play(4, 6);
+		var jonny = Find("Jonny");
+		var stars = GameObject.FindGameObjectsWithTag("PickupStar");
+		Engine.TriggerEnter(jonny, stars[0]);
+		Engine.TriggerEnter(jonny, stars[1]);
+		Engine.TriggerEnter(jonny, GameObject.FindGameObjectWithTag("Pickup"));
+		Assert.False(Score.allspecialsCollected);
+		Engine.TriggerEnter(jonny, GameObject.FindGameObjectWithTag("PickupSpecial"));
+		Engine.Step();
+		Assert.Equal(2, Score.stars);
+		Assert.True(Score.allitemsCollected);
+		Assert.True(Score.allspecialsCollected);
+		Assert.Equal(stars.Length - 2, GameObject.FindGameObjectsWithTag("PickupStar").Length);
+		Assert.Null(GameObject.FindGameObjectWithTag("Pickup"));
+		Assert.Null(GameObject.FindGameObjectWithTag("PickupSpecial"));
+
+		Load("Stage4");
+		Assert.Equal(0, Score.stars);
+		Assert.False(Score.allitemsCollected);
+	}
+
+	[Fact]
+	public void ReachingTheExitSavesTheLevelUnlocksTheNextAndLoadsIt()
+	{
+		Play(1, 1);
+		var jonny = Find("Jonny");
+		foreach (var star in GameObject.FindGameObjectsWithTag("PickupStar").Take(3)) Engine.TriggerEnter(jonny, star);
+		Engine.TriggerEnter(jonny, Find("Pickupone(Clone)"));
+		Touch("NPC", "Exit");
+		Engine.Run(0.1f);
+		Assert.False(jonny.GetComponent<Platformer2DUserControl>().enabled);
+		Assert.True(jonny.GetComponent<Animator>().GetBool("Joy"));
+		Assert.Equal(3, PlayerPrefs.GetInt("Lv1_1Found"));
+		Assert.True(PlayerPrefs.GetBool("Stg1_1Complete"));
+		Assert.True(PlayerPrefs.GetBool("Lv1_2Unlocked"));
+		Assert.True(PlayerPrefs.GetBool("FoundItem1"));
+		Assert.Equal(1, PlayerPrefs.GetInt("TotalItems_Stg1"));
+		Assert.True(PlayerPrefs.GetBool("FoundAch1"));
+		Assert.Equal(2, PlayerPrefs.GetInt("CurrentLevel"));
+		Assert.Equal(1, PlayerPrefs.GetInt("StageOneLevels"));
+		Engine.Run(6.5f);
+		Assert.Equal(1, Engine.Events.Count(e => e == "load Stage1"));
+		Engine.Run(0.5f);
+		Assert.Equal(2, Engine.Events.Count(e => e == "load Stage1"));
+		Assert.Equal(2, LoadNextLevel.levelNumber);
+		Assert.Equal(3, PlayerPrefs.GetInt("Totalstars_Stg1"));
+	}
+
+	[Fact]
+	public void KeyGEndsTheLevelToo()
+	{
+		Play(2, 5);
+		Input.ReleaseKey(KeyCode.G);
+		Engine.Run(7.1f);
+		Assert.True(PlayerPrefs.GetBool("Stg2_5Complete"));
+		Assert.Equal(6, LoadNextLevel.levelNumber);
+		Assert.Equal("Stage2", Application.loadedLevelName);
+	}
+
+	[Theory]
+	[InlineData(3, 7, "Stg3_7Complete", "Lv3_8Unlocked")]
+	[InlineData(4, 5, "Stg4_5Complete", "Lv4_6Unlocked")]
+	[InlineData(5, 10, "Stg5_10Complete", null)]
+	public void CompletionFlagsUseTheKeysThatResetClears(int stage, int level, string complete, string next)
+	{
+		Play(stage, level);
+		Touch("NPC", "Exit");
+		Engine.Step();
+		Assert.True(PlayerPrefs.GetBool(complete));
+		if (next != null) Assert.True(PlayerPrefs.GetBool(next));
+		Intro.Reset();
+		Assert.False(PlayerPrefs.GetBool(complete));
+	}
+
+	[Theory]
+	[InlineData(120, "Stage2")]
+	[InlineData(119, "StagesMain")]
+	public void FinishingAStageOpensTheNextOnlyWithEnoughStars(int stars, string expected)
+	{
+		Save("Lv2_1Found", stars);
+		Play(1, 10);
+		Touch("NPC", "Exit");
+		Engine.Run(7.1f);
+		Assert.Equal(expected, Application.loadedLevelName);
+		Assert.Equal(1, PlayerPrefs.GetInt("CurrentLevel"));
+	}
+
+	[Fact]
+	public void AllStarsOfStageOneShowTheQuestNotice()
+	{
+		// The earlier notices (first win, 15, 50 and 100 stars) were shown on earlier levels.
+		Save("Lv1_1Found", 10, "Lv1_2Found", 10, "Lv1_3Found", 10, "Q1", true, "Q2", true, "Q5", true, "Q8", true);
+		for (int l = 4; l <= 9; l++) Save("Lv1_" + l + "Found", 15);
+		Play(1, 10);
+		var jonny = Find("Jonny");
+		var stars = GameObject.FindGameObjectsWithTag("PickupStar");
+		Assert.Equal(15, stars.Length);
+		foreach (var star in stars) Engine.TriggerEnter(jonny, star);
+		Touch("NPC", "Exit");
+		Engine.Run(1.1f);
+		Assert.True(PlayerPrefs.GetBool("Q4"));
+		Assert.Equal(4, QuestStrings.ID);
+		Assert.NotNull(GameObject.Find("theQuestObject(Clone)"));
+	}
+
+	[Fact]
+	public void HazardsLowerHealthThenKillThePlayer()
+	{
+		Play(1, 1);
+		SkipPreview();
+		Engine.Run(1);
+		GameObject jonny = Find("Jonny"), spikes = Find("Spikes");
+		var health = jonny.GetComponent<PlayerHealth>();
+		var control = jonny.GetComponent<Platformer2DUserControl>();
+		Engine.Collide(jonny, spikes);
+		Assert.Equal(-6f, health.health);
+		Assert.False(control.enabled);
+		Assert.True(Saw("sound ouchClips0") || Saw("sound ouchClips1") || Saw("sound ouchClips2") || Saw("sound ouchClips3"));
+		Engine.Run(0.5f);
+		Assert.True(control.enabled);
+		Assert.Equal(-5.5f, Find("HealthBar").transform.localScale.x);
+
+		Engine.Collide(jonny, spikes);
+		Assert.True(CameraFollow.playeralive);
+		Engine.Run(2);
+		Engine.Collide(jonny, spikes);
+		Assert.False(CameraFollow.playeralive);
+		Assert.Equal(1001, QuestStrings.ID);
+		Assert.NotNull(GameObject.Find("failObject(Clone)"));
+		Assert.False(control.enabled);
+		Assert.False(jonny.GetComponent<PlatformerCharacter2D>().enabled);
+		Assert.True(jonny.GetComponent<Collider2D>().isTrigger);
+	}
+
+	[Fact]
+	public void SawKillsAtOnce()
+	{
+		Play(1, 1);
+		Engine.Run(2.1f);
+		Engine.Collide(Find("Jonny"), Find("Saw"));
+		Assert.False(CameraFollow.playeralive);
+		Assert.Equal(0f, Find("Jonny").GetComponent<PlayerHealth>().health);
+	}
+
+	[Fact]
+	public void PropsReactToTheirContactsStageAndLevel()
+	{
+		Play(2, 3);
+		var icicle = Scenes.Obj("Icicle", "Icicle", 3, 4);
+		icicle.AddComponent<Rigidbody2D>();
+		icicle.AddComponent<BoxCollider2D>();
+		Scenes.Add<Icicle>(icicle);
+		var gusher = Scenes.Obj("Gusher", "Untagged", 8, 0);
+		gusher.AddComponent<Rigidbody2D>();
+		gusher.AddComponent<BoxCollider2D>();
+		var spring = gusher.AddComponent<SpringJoint2D>();
+		Scenes.Add<Gusher>(gusher);
+		var swing = Scenes.Obj("Swing", "Untagged", 12, 3);
+		var hinge = swing.AddComponent<HingeJoint2D>();
+		Scenes.Add<Swings>(swing, s => s.ID = 2);
+		Engine.Step();
+		Assert.Equal(new Vector2(12, 18), hinge.connectedAnchor);
+		Assert.Equal(new Vector2(8, 20), spring.connectedAnchor);
+
+		Engine.Collide(icicle, Find("NPC"));
+		Engine.Run(0.2f);
+		Assert.Equal("Platform", icicle.tag);
+		Engine.Run(0.9f);
+		Assert.Null(GameObject.Find("Icicle"));
+		Assert.NotNull(GameObject.Find("fragment(Clone)"));
+		Assert.NotNull(GameObject.Find("icefall(Clone)"));
+
+		Engine.Collide(gusher, Find("NPC"));
+		Assert.NotNull(GameObject.Find("effect(Clone)"));
+		Assert.False(gusher.GetComponent<Rigidbody2D>().isKinematic);
+		Engine.Run(0.6f);
+		Assert.True(gusher.GetComponent<Rigidbody2D>().isKinematic);
+		Engine.Collide(gusher, Find("Jonny"));
+		Assert.False(gusher.GetComponent<Collider2D>().enabled);
+		Engine.Run(1.6f);
+		Assert.True(gusher.GetComponent<Collider2D>().enabled);
+	}
+
+	[Theory]
+	[InlineData(false, 30, 0f, false)]
+	[InlineData(true, 30, 0f, true)]
+	[InlineData(true, 20, 240f, true)]
+	[InlineData(true, 20, 160f, false)]
+	public void EffectsObjectsStayOnlyWithEffectsOnAndACapableDevice(bool allow, int shaderLevel, float dpi, bool stays)
+	{
+		try
+		{
+			Save("AllowEffects", allow);
+			SystemInfo.graphicsShaderLevel = shaderLevel;
+			Screen.dpi = dpi;
+			Load("Start");
+			Scenes.Add<Disable>(Scenes.Obj("Sparkles"), d => d.ID = 1);
+			Engine.Run(0.1f);
+			Assert.Equal(stays, GameObject.Find("Sparkles") != null);
+		}
+		finally
+		{
+			SystemInfo.graphicsShaderLevel = 30;
+			Screen.dpi = 320;
+		}
+	}
 }
