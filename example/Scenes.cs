@@ -329,14 +329,20 @@ public static class Scenes
 			item.AddComponent<BoxCollider2D>().size = new Vector2(0.5f, 0.5f);
 			int id = i;
 			Add<CollectibleGui>(item, c => { c.ID = id; c.windowone = itemWindow; });
+			var mark = Obj("ItemMark" + (i + 1), "Untagged", -4 + 2 * (i % 5), 1.5f - 2 * (i / 5));
+			mark.AddComponent<SpriteRenderer>();
+			Add<ChangeSpriteColor>(mark, c => c.ID = id);
 		}
+		var hat = Obj("MenuHat", "Untagged", 6, 3);
+		hat.AddComponent<SpriteRenderer>();
+		Add<DisablemenuHat>(hat);
 		var bubbles = new[] { 0, 1, 2 }.Select(id =>
 		{
 			var bubble = Engine.Prefab("Bubble" + id);
 			bubble.AddComponent<Rigidbody2D>();
 			bubble.AddComponent<SpriteRenderer>();
 			bubble.AddComponent<CircleCollider2D>().isTrigger = true;
-			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 1f }; });
+			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 0.7f }; });
 			return bubble.GetComponent<Rigidbody2D>();
 		}).ToArray();
 		Add<SpawnObject>(Obj("BubbleSpawner", "Untagged", 0, 6), s => { s.ID = 3; s.backgroundProp = bubbles; });
