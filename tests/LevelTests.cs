@@ -300,18 +300,22 @@ public class LevelTests : GameTest
 	}
 
 	[Theory]
-	[InlineData(3, 7, "Stg3_7Complete", "Lv3_8Unlocked")]
-	[InlineData(4, 5, "Stg4_5Complete", "Lv4_6Unlocked")]
-	[InlineData(5, 10, "Stg5_10Complete", null)]
-	public void CompletionFlagsUseTheKeysThatResetClears(int stage, int level, string complete, string next)
+	[InlineData(3, 7, "Lv3_8Unlocked")]
+	[InlineData(4, 5, "Lv4_6Unlocked")]
+	[InlineData(5, 9, "Lv5_10Unlocked")]
+	public void AfterAResetFinishingALevelAgainUnlocksTheNextAgain(int stage, int level, string next)
 	{
 		Play(stage, level);
 		Touch("NPC", "Exit");
 		Engine.Step();
-		Assert.True(PlayerPrefs.GetBool(complete));
-		if (next != null) Assert.True(PlayerPrefs.GetBool(next));
+		Assert.True(PlayerPrefs.GetBool(next));
 		Intro.Reset();
-		Assert.False(PlayerPrefs.GetBool(complete));
+		Assert.False(PlayerPrefs.GetBool(next));
+
+		Play(stage, level);
+		Touch("NPC", "Exit");
+		Engine.Step();
+		Assert.True(PlayerPrefs.GetBool(next));
 	}
 
 	[Theory]

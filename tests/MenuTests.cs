@@ -303,7 +303,11 @@ public class MenuTests : GameTest
 			Scenes.Add<GrowMe>(Scenes.Obj("Badge"));
 			Scenes.Obj("Count").AddComponent<SpriteRenderer>();
 			Scenes.Add<CountDown>(GameObject.Find("Count"));
+			Scenes.Obj("LevelLabel").AddComponent<GUIText>();
+			Scenes.Add<FadeOutText>(GameObject.Find("LevelLabel"), t => t.ID = 2);
+			Scenes.Add<EndCredits>(Scenes.Obj("Credits"), c => { c.Id = 1; c.duration = 13; });
 		});
+		LoadNextLevel.levelNumber = 7;
 		Load("Effects");
 		var count = Find("Count").GetComponent<CountDown>();
 		Assert.Same(count.Numtex[0], Find("Count").GetComponent<SpriteRenderer>().sprite);
@@ -316,5 +320,12 @@ public class MenuTests : GameTest
 		Assert.Null(GameObject.Find("Fade"));
 		Engine.Run(1.05f);
 		Assert.Null(GameObject.Find("Count"));
+		Assert.True(Saw("text 7"));
+
+		Engine.Run(9);
+		Assert.NotNull(GameObject.Find("tset(Clone)"));
+		Assert.NotNull(GameObject.Find("Credits"));
+		Engine.Run(1);
+		Assert.Null(GameObject.Find("Credits"));
 	}
 }
