@@ -13,9 +13,7 @@ public static class Host
 	{
 		var button = go.GetComponent<TapButton>();
 		var cam = button != null && button.guicam ? button.guicam : Camera.main;
-		var collider = go.GetComponent<Collider2D>();
-		Vector2 screen = cam.WorldToScreenPoint((Vector2)go.transform.position + (collider ? collider.offset : Vector2.zero));
-		Touch(screen, tapCount);
+		Touch(cam.WorldToScreenPoint(go.transform.position), tapCount);
 	}
 
 	public static void Touch(Vector2 screen, int tapCount = 1)

@@ -51,7 +51,7 @@ namespace UnityEngine
 			Events.Clear(); Logs.Clear(); Errors.Clear(); labels.Clear(); drawing.Clear();
 			loading = 0; frameCount = 0; inFrame = false; pendingLevel = null;
 			Time.Reset(); Input.EndFrame(); Input.ClearAxes();
-			Application.loadedLevelName = null; Application.loadedLevel = -1;
+			Application.loadedLevelName = null;
 		}
 
 		internal static void Emit(string kind, string text)
@@ -76,7 +76,6 @@ namespace UnityEngine
 			foreach (var go in objects) if (!go.IsAsset) Kill(go);
 			objects.Clear(); coroutines.Clear(); destroyQueue.Clear(); pendingAwake.Clear(); labels.Clear();
 			Application.loadedLevelName = name;
-			Application.loadedLevel = Array.IndexOf(BuildList, name);
 			Time.timeSinceLevelLoad = 0;
 			Emit("load", name);
 			Action build;

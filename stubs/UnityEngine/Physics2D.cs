@@ -7,8 +7,6 @@ using System.Linq;
 
 namespace UnityEngine
 {
-	public enum ForceMode2D { Force, Impulse }
-
 	public class Rigidbody2D : Component
 	{
 		public Vector2 velocity;
@@ -17,9 +15,10 @@ namespace UnityEngine
 		public bool isKinematic, fixedAngle;
 		bool sleeping;
 
-		public void AddForce(Vector2 force, ForceMode2D mode = ForceMode2D.Force)
+		/// <summary>A force over one fixed step.</summary>
+		public void AddForce(Vector2 force)
 		{
-			velocity += force / mass * (mode == ForceMode2D.Force ? Time.fixedDeltaTime : 1f);
+			velocity += force / mass * Time.fixedDeltaTime;
 			sleeping = false;
 		}
 		/// <summary>No torque is modelled: the force changes velocity only.</summary>
@@ -44,10 +43,9 @@ namespace UnityEngine
 	public class Collider2D : Behaviour
 	{
 		public bool isTrigger;
-		public Vector2 offset;
 		public PhysicsMaterial2D sharedMaterial;
 
-		internal Vector2 Center { get { return (Vector2)transform.position + offset; } }
+		internal Vector2 Center { get { return transform.position; } }
 		internal Vector2 Scale
 		{
 			get
@@ -93,14 +91,9 @@ namespace UnityEngine
 		public Transform transform { get { return collider.transform; } }
 	}
 
-	public class Joint2D : Behaviour
+	public class AnchoredJoint2D : Behaviour
 	{
-		public Rigidbody2D connectedBody;
-	}
-
-	public class AnchoredJoint2D : Joint2D
-	{
-		public Vector2 anchor, connectedAnchor;
+		public Vector2 connectedAnchor;
 	}
 
 	public class SpringJoint2D : AnchoredJoint2D

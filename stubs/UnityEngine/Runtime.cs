@@ -12,7 +12,6 @@ namespace UnityEngine
 	public static class Application
 	{
 		public static string loadedLevelName;
-		public static int loadedLevel = -1;
 		public static RuntimePlatform platform = RuntimePlatform.Android;
 		/// <summary>Set by the host or a test, so that runs and tests do not share a save.</summary>
 		public static string persistentDataPath = Path.Combine(Path.GetTempPath(), "unity-standin", "persistent");
@@ -52,7 +51,6 @@ namespace UnityEngine
 
 	public class Camera : Behaviour
 	{
-		public bool orthographic = true;
 		public float orthographicSize = 5f;
 		public Rect rect = new Rect(0, 0, 1, 1);
 
@@ -114,7 +112,6 @@ namespace UnityEngine
 		public bool GetBool(int id) { return Get<bool>(id); }
 		public void SetBool(string name, bool value) { parameters[StringToHash(name)] = value; }
 		public void SetBool(int id, bool value) { parameters[id] = value; }
-		public float GetFloat(string name) { return Get<float>(StringToHash(name)); }
 		public void SetFloat(string name, float value) { parameters[StringToHash(name)] = value; }
 	}
 
@@ -122,11 +119,7 @@ namespace UnityEngine
 
 	public class AudioSource : Behaviour
 	{
-		public AudioClip clip;
-		public float volume = 1f;
-
 		static string Name(AudioClip clip) { return clip ? clip.name : "(no clip)"; }
-		public void Play() { Engine.Emit("sound", Name(clip)); }
 		public void PlayOneShot(AudioClip clip, float volumeScale = 1f) { Engine.Emit("sound", Name(clip)); }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { Engine.Emit("sound", Name(clip)); }
 	}
@@ -163,7 +156,6 @@ namespace UnityEngine
 	public class SpriteRenderer : Renderer
 	{
 		public Sprite sprite;
-		public Color color = Color.white;
 	}
 
 	public class ParticleSystem : Component
@@ -178,7 +170,6 @@ namespace UnityEngine
 		public int fontSize;
 		public Color color = Color.white;
 		public Font font;
-		public Material material = new Material();
 		public string text
 		{
 			get { return shown; }
@@ -186,17 +177,9 @@ namespace UnityEngine
 		}
 	}
 
-	public class GUIStyleState
-	{
-		public Color textColor = Color.white;
-		public Texture2D background;
-	}
-
 	public class GUIStyle
 	{
 		public int fontSize;
-		public Font font;
-		public GUIStyleState normal = new GUIStyleState();
 		public static GUIStyle none { get { return new GUIStyle(); } }
 	}
 
