@@ -284,7 +284,7 @@ public class MenuTests : GameTest
 		Load("StagesMain");
 		var notice = Engine.Prefab("Notice");
 		Scenes.Add<DestroyWindow>(notice, w => w.Id = 5);
-		Object.Instantiate(notice);
+		Object.Instantiate(notice, new Vector3(), Quaternion.identity);
 		Assert.True(TapButton.winenabled);
 		Engine.Run(5.9f);
 		Assert.NotNull(GameObject.Find("Notice(Clone)"));

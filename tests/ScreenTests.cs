@@ -147,7 +147,7 @@ public class ScreenTests : GameTest
 		Assert.NotNull(GameObject.Find("backgroundProp(Clone)"));
 
 		var catcher = Find("BalloonCatcher");
-		var balloon = Object.Instantiate(catcher.GetComponent<SpawnBalloons>().Balloons[2]);
+		var balloon = Object.Instantiate(catcher.GetComponent<SpawnBalloons>().Balloons[2], new Vector3(), Quaternion.identity);
 		Engine.TriggerEnter(catcher, balloon.transform.Find("BalloonBody").gameObject);
 		Engine.Step();
 		Assert.False(balloon);

@@ -105,15 +105,15 @@ namespace UnityEngine
 
 		// ---- objects ----
 
-		internal static Object Clone(Object original, Vector3? position, Quaternion? rotation)
+		internal static Object Clone(Object original, Vector3 position, Quaternion rotation)
 		{
 			var source = original as GameObject ?? (original as Component)?.gameObject;
 			if (source == null) throw new ArgumentException("Instantiate needs a GameObject or a Component");
 			var map = new Dictionary<Object, Object>();
 			var clone = CloneTree(source, null, map);
 			clone.name = source.name + "(Clone)";
-			if (position.HasValue) clone.transform.position = position.Value;
-			if (rotation.HasValue) clone.transform.rotation = rotation.Value;
+			clone.transform.position = position;
+			clone.transform.rotation = rotation;
 			foreach (var c in map.Values.OfType<Component>()) if (!(c is Transform)) Remap(c, map);
 			if (clone.activeInHierarchy) AwakeTree(clone);
 			return original is GameObject ? clone : map[original];
