@@ -15,7 +15,7 @@ public class LevelTests : GameTest
 
 	static void SkipPreview()
 	{
-		Host.Touch(new Vector2(Screen.width / 2f, Screen.height / 2f), 2);
+		Host.Do("doubletap");
 		Engine.Run(1.1f);
 	}
 

@@ -87,6 +87,15 @@ namespace UnityEngine
 			foreach (var mb in awake) if (mb.gameObject.InScene && mb.gameObject.activeInHierarchy) AwakeOrQueue(mb);
 		}
 
+		/// <summary>A load asked for during a frame or a contact takes effect once it is over.</summary>
+		static void LoadPendingLevel()
+		{
+			if (pendingLevel == null) return;
+			var name = pendingLevel;
+			pendingLevel = null;
+			LoadLevel(name);
+		}
+
 		internal static void AwakeOrQueue(Component c)
 		{
 			var mb = c as MonoBehaviour;
@@ -226,11 +235,10 @@ namespace UnityEngine
 			catch (Exception e) { LogException(e); }
 		}
 
-		static List<MonoBehaviour> Live()
-		{
-			return objects.Where(o => o.InScene && o.activeInHierarchy)
-				.SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList();
-		}
+		/// <summary>The active objects of the scene, as a snapshot that may change while it is used.</summary>
+		internal static List<GameObject> Active() { return objects.Where(o => o.InScene && o.activeInHierarchy).ToList(); }
+
+		static List<MonoBehaviour> Live() { return Active().SelectMany(o => o.components.OfType<MonoBehaviour>()).ToList(); }
 
 		static void Broadcast(string message)
 		{
@@ -308,7 +316,7 @@ namespace UnityEngine
 				foreach (var mb in Live())
 					if (mb && mb.awoken && !mb.started && mb.enabled && mb.gameObject.activeInHierarchy) { mb.started = true; Send(mb, "Start"); }
 				Broadcast("FixedUpdate");
-				foreach (var body in objects.Where(o => o.InScene && o.activeInHierarchy).SelectMany(o => o.components.OfType<Rigidbody2D>()).ToList())
+				foreach (var body in Active().SelectMany(o => o.components.OfType<Rigidbody2D>()).ToList())
 					body.Simulate(Time.deltaTime);
 				Broadcast("Update");
 				ResumeCoroutines();
@@ -320,7 +328,7 @@ namespace UnityEngine
 				Input.EndFrame();
 			}
 			finally { inFrame = false; }
-			if (pendingLevel != null) { var name = pendingLevel; pendingLevel = null; LoadLevel(name); }
+			LoadPendingLevel();
 		}
 
 		/// <summary>Steps frames of dt until the given seconds of game time have passed.</summary>
@@ -356,7 +364,7 @@ namespace UnityEngine
 				foreach (var mb in b.components.OfType<MonoBehaviour>().ToList()) Send(mb, message, collision ? (object)new Collision2D(ca) : ca);
 			}
 			finally { if (outer) inFrame = false; }
-			if (outer && pendingLevel != null) { var name = pendingLevel; pendingLevel = null; LoadLevel(name); }
+			if (outer) LoadPendingLevel();
 		}
 	}
 }

@@ -97,10 +97,9 @@ namespace UnityEngine
 			return null;
 		}
 
-		static IEnumerable<GameObject> Active() { return Engine.objects.Where(o => o.InScene && o.activeInHierarchy).ToList(); }
-		public static GameObject Find(string name) { return Active().FirstOrDefault(o => o.name == name); }
-		public static GameObject FindGameObjectWithTag(string tag) { return Active().FirstOrDefault(o => o.tag == tag); }
-		public static GameObject[] FindGameObjectsWithTag(string tag) { return Active().Where(o => o.tag == tag).ToArray(); }
+		public static GameObject Find(string name) { return Engine.Active().FirstOrDefault(o => o.name == name); }
+		public static GameObject FindGameObjectWithTag(string tag) { return Engine.Active().FirstOrDefault(o => o.tag == tag); }
+		public static GameObject[] FindGameObjectsWithTag(string tag) { return Engine.Active().Where(o => o.tag == tag).ToArray(); }
 	}
 
 	public class Component : Object

@@ -135,7 +135,7 @@ namespace UnityEngine
 		/// circle, nearest the camera (smallest z) first, then the latest made.</summary>
 		static Collider2D First(Vector2 point, float radius, int layerMask)
 		{
-			return Engine.objects.Where(o => o.InScene && o.activeInHierarchy && (layerMask & (1 << o.layer)) != 0)
+			return Engine.Active().Where(o => (layerMask & (1 << o.layer)) != 0)
 				.SelectMany(o => o.components.OfType<Collider2D>().Where(c => c.enabled && c.Touches(point, radius)))
 				.Select((c, i) => new { c, i })
 				.OrderBy(x => x.c.transform.position.z).ThenByDescending(x => x.i)
