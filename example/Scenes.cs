@@ -127,6 +127,15 @@ public static class Scenes
 		return window;
 	}
 
+	/// <summary>A quest or fail notice prefab: its QuestStrings sets its text from QuestStrings.ID.</summary>
+	static GameObject Notice(string name)
+	{
+		var notice = Engine.Prefab(name);
+		Text(notice);
+		Add<QuestStrings>(notice);
+		return notice;
+	}
+
 	/// <summary>The player, Jonny: body, ground check, push collider and the game's scripts.</summary>
 	static GameObject Player(bool play)
 	{
@@ -144,7 +153,7 @@ public static class Scenes
 		if (play)
 		{
 			Add<Platformer2DUserControl>(jonny);
-			Add<PlayerHealth>(jonny);
+			Add<PlayerHealth>(jonny, h => h.failObject = Notice("failObject"));
 			Add<Score>(jonny);
 		}
 		var ground = Obj("Ground", "Platform", 0, -1, "Ground");
@@ -268,7 +277,7 @@ public static class Scenes
 		Add<PushTriggNpc>(pushed);
 		Add<FlipNpc>(pushed);
 		Add<PlatformerNpc2D>(npc, n => Set(n, "whatIsGround", (LayerMask)LayerMask.GetMask("Ground")));
-		Add<LoadNextLevel>(npc);
+		Add<LoadNextLevel>(npc, l => l.theQuestObject = Notice("theQuestObject"));
 		Add<DeathSounds>(npc);
 
 		var exit = Obj("Exit", "Levelchanger", 30, 0);
@@ -316,7 +325,7 @@ public static class Scenes
 		var cam = Camera();
 		Menu(cam);
 		Button(5, cam);
-		Button(9, cam);
+		Button(9, cam, 0, 0, "Menu", b => b.theQuestObject = Notice("theQuestObject"));
 		Player(false);
 		var itemWindow = Window<ItemsText>("ItemWindow", t => t.ID = 1);
 		var desc = Engine.Prefab("ItemDescription", itemWindow.transform);
@@ -342,7 +351,7 @@ public static class Scenes
 			bubble.AddComponent<Rigidbody2D>();
 			bubble.AddComponent<SpriteRenderer>();
 			bubble.AddComponent<CircleCollider2D>().isTrigger = true;
-			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 0.7f }; });
+			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 0.7f }; b.theQuestObject = Notice("theQuestObject"); });
 			return bubble.GetComponent<Rigidbody2D>();
 		}).ToArray();
 		Add<SpawnObject>(Obj("BubbleSpawner", "Untagged", 0, 6), s => { s.ID = 3; s.backgroundProp = bubbles; });

@@ -280,7 +280,9 @@ public class LevelTests : GameTest
 		Assert.True(PlayerPrefs.GetBool("FoundAch1"));
 		Assert.Equal(2, PlayerPrefs.GetInt("CurrentLevel"));
 		Assert.Equal(1, PlayerPrefs.GetInt("StageOneLevels"));
-		Engine.Run(6.5f);
+		Engine.Run(1.1f);
+		Assert.True(Saw("text Quest complete!\nBeat 1 level"));
+		Engine.Run(5.4f);
 		Assert.Equal(1, Engine.Events.Count(e => e == "load Stage1"));
 		Engine.Run(0.5f);
 		Assert.Equal(2, Engine.Events.Count(e => e == "load Stage1"));
@@ -345,8 +347,8 @@ public class LevelTests : GameTest
 		Touch("NPC", "Exit");
 		Engine.Run(1.1f);
 		Assert.True(PlayerPrefs.GetBool("Q4"));
-		Assert.Equal(4, QuestStrings.ID);
-		Assert.NotNull(GameObject.Find("theQuestObject(Clone)"));
+		Engine.Step();
+		Assert.True(Saw("text Quest complete!\nFound all stars in TonyVille"));
 	}
 
 	[Fact]
@@ -371,8 +373,8 @@ public class LevelTests : GameTest
 		Engine.Run(2);
 		Engine.Collide(jonny, spikes);
 		Assert.False(CameraFollow.playeralive);
-		Assert.Equal(1001, QuestStrings.ID);
-		Assert.NotNull(GameObject.Find("failObject(Clone)"));
+		Engine.Step();
+		Assert.True(Saw("text Level failed!"));
 		Assert.False(control.enabled);
 		Assert.False(jonny.GetComponent<PlatformerCharacter2D>().enabled);
 		Assert.True(jonny.GetComponent<Collider2D>().isTrigger);

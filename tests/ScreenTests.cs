@@ -47,8 +47,8 @@ public class ScreenTests : GameTest
 		Tap("Button9");
 		Assert.True(SpawnObject.canSpawn);
 		Assert.True(PlayerPrefs.GetBool("FoundMiniGame"));
-		Assert.Equal(10, QuestStrings.ID);
 		Engine.Run(3.1f);
+		Assert.True(Saw("text Quest complete!\nFound mini game"));
 		Assert.Contains(new[] { "Bubble0(Clone)", "Bubble1(Clone)", "Bubble2(Clone)" }, n => GameObject.Find(n) != null);
 
 		Engine.TriggerEnter(Bubble(0), Find("PushCollider"));
@@ -63,17 +63,18 @@ public class ScreenTests : GameTest
 	}
 
 	[Theory]
-	[InlineData(9, "Q12", "FoundAch12")]
-	[InlineData(29, "Q13", "FoundAch13")]
-	[InlineData(49, "Q14", "FoundAch14")]
-	public void BubbleQuestsAtTenThirtyAndFifty(int score, string quest, string achievement)
+	[InlineData(9, "Q12", "FoundAch12", "10 points in mini game")]
+	[InlineData(29, "Q13", "FoundAch13", "30 points in mini game")]
+	[InlineData(49, "Q14", "FoundAch14", "50 points in mini game")]
+	public void BubbleQuestsAtTenThirtyAndFifty(int score, string quest, string achievement, string text)
 	{
 		Load("Collectibles");
 		CollectibleGui.currentscore = score;
 		Engine.TriggerEnter(Bubble(0), Find("PushCollider"));
 		Assert.True(PlayerPrefs.GetBool(quest));
 		Assert.True(PlayerPrefs.GetBool(achievement));
-		Assert.NotNull(GameObject.Find("theQuestObject(Clone)"));
+		Engine.Step();
+		Assert.True(Saw("text Quest complete!\n" + text));
 	}
 
 	[Fact]
