@@ -145,6 +145,7 @@ public static class Scenes
 		jonny.AddComponent<AudioSource>();
 		jonny.AddComponent<PolygonCollider2D>();
 		Obj("GroundCheck", "Untagged", 0, -0.5f, "Default", jonny.transform);
+		Obj("Feetcollider", "Feetcollider", 0, -0.5f, "Default", jonny.transform).AddComponent<BoxCollider2D>().isTrigger = true;
 		var push = Obj("PushCollider", "PushCollider", 0.5f, 0, "Default", jonny.transform);
 		push.AddComponent<BoxCollider2D>().isTrigger = true;
 		push.AddComponent<AudioSource>();
@@ -241,6 +242,102 @@ public static class Scenes
 		return p;
 	}
 
+	/// <summary>A piece that a prop spawns: it plays its sounds and removes itself (DestroyBytime ID 0).</summary>
+	static GameObject Piece(string name)
+	{
+		var piece = Engine.Prefab(name);
+		Add<DestroyBytime>(piece, d => d.awakeDestroyDelay = 1);
+		return piece;
+	}
+
+	/// <summary>A prop prefab of the level builder: those that carry one of the game's prop scripts get
+	/// it, with the parts it looks up; the others are blank.</summary>
+	static GameObject Prop(int stage, string name)
+	{
+		var prop = Engine.Prefab(name);
+		switch (stage + name)
+		{
+			case "4SpawnIce":
+				var icicle = Engine.Prefab("Icicle");
+				icicle.tag = "Icicle";
+				icicle.AddComponent<BoxCollider2D>();
+				var body = icicle.AddComponent<Rigidbody2D>();
+				Add<Icicle>(icicle, i => { i.fragment = Piece("fragment"); i.icefall = Piece("icefall"); });
+				Add<SpawnObject>(prop, o => { o.backgroundProp = new[] { body }; o.minTimeBetweenSpawns = 1; o.maxTimeBetweenSpawns = 3; });
+				return prop;
+			case "2Miscone": case "2Misctwo": case "2Miscthree":
+				prop.AddComponent<Rigidbody2D>();
+				prop.AddComponent<SpringJoint2D>();
+				Add<HotairBalloon>(prop, h => { h.objone = name == "Miscone"; h.objtwo = name == "Misctwo"; h.objthree = name == "Miscthree"; });
+				return prop;
+			case "4LeverOne": case "4LeverTwo":
+				prop.AddComponent<SpriteRenderer>();
+				prop.AddComponent<BoxCollider2D>().isTrigger = true;
+				Add<DrainWater>(prop);
+				return prop;
+			case "4Water":
+				prop.AddComponent<SpriteRenderer>();
+				Add<DrainMe>(prop, d => d.theObject = prop.transform);
+				return prop;
+			case "4Fxone":
+				prop.AddComponent<ParticleSystem>();
+				Add<DisableFxobject>(prop);
+				Add<Disable>(prop, d => d.ID = 1);
+				return prop;
+			case "5Swingwreckingball":
+				prop.AddComponent<SpriteRenderer>();
+				prop.AddComponent<AudioSource>();
+				prop.AddComponent<CircleCollider2D>().isTrigger = true;
+				var ball = Engine.Prefab("Wreckingball", prop.transform);
+				ball.tag = "Smelly";
+				ball.AddComponent<Rigidbody2D>();
+				Add<CraneSwitch>(prop);
+				return prop;
+		}
+		switch (name)
+		{
+			case "Boulderlarge": case "Bouldermedium": case "Bouldersmall": case "BoulderTrigg":
+				prop.AddComponent<Rigidbody2D>();
+				prop.AddComponent<CircleCollider2D>().isTrigger = true;
+				Add<Boulder>(prop, b => { b.objone = name == "Boulderlarge"; b.objtwo = name == "BoulderTrigg"; });
+				break;
+			case "Springplanks":
+				prop.AddComponent<Rigidbody2D>();
+				prop.AddComponent<BoxCollider2D>();
+				prop.AddComponent<SpringJoint2D>();
+				Add<Gusher>(prop, g => g.effect = Piece("effect"));
+				break;
+			case "CrateSlingtwo": case "CrateSlingthree": case "CrateSlingfour":
+				prop.tag = "Crates";
+				prop.AddComponent<Rigidbody2D>();
+				prop.AddComponent<BoxCollider2D>();
+				prop.AddComponent<SpringJoint2D>();
+				Add<SlingTrigger>(prop, t => { t.objtwo = name == "CrateSlingtwo"; t.objthree = name == "CrateSlingthree"; t.objfour = name == "CrateSlingfour"; });
+				break;
+			case "Swingone": case "Swingtwo": case "Swingthree":
+				prop.AddComponent<HingeJoint2D>();
+				Add<Swings>(prop, w => w.ID = name == "Swingone" ? 1 : name == "Swingtwo" ? 2 : 3);
+				break;
+			case "Bumperslider":
+				prop.AddComponent<SliderJoint2D>();
+				Add<SliderJointScript>(prop);
+				break;
+			case "Floatbox":
+				prop.tag = "Floaters";
+				prop.AddComponent<Rigidbody2D>();
+				prop.AddComponent<BoxCollider2D>();
+				Add<Floater>(prop, f => f.floatHeight = 2);
+				break;
+			default:
+				if (!name.StartsWith("Bumper")) break;
+				prop.AddComponent<BoxCollider2D>().isTrigger = true;
+				Add<DestroyByobject>(prop);
+				Add<DisableOncontact>(prop);
+				break;
+		}
+		return prop;
+	}
+
 	public static void Stage(int stage)
 	{
 		// The level builder first: its Awake reads the saved level that the other scripts' Awake use.
@@ -248,7 +345,7 @@ public static class Scenes
 		var pickups = new[] { "one", "two", "three", "four", "five", "six", "seven", "eight", "nine", "ten" };
 		foreach (var f in level.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public).Where(f => f.FieldType == typeof(GameObject)))
 			f.SetValue(level, f.Name == "PickupStar" ? Pickup(f.Name, "PickupStar") : f.Name == "PickupSpecial" ? Pickup(f.Name, "PickupSpecial")
-				: pickups.Any(n => f.Name == "Pickup" + n) ? Pickup(f.Name, "Pickup") : Engine.Prefab(f.Name));
+				: pickups.Any(n => f.Name == "Pickup" + n) ? Pickup(f.Name, "Pickup") : Prop(stage, f.Name));
 
 		var cam = Camera();
 		Add<CameraFollow>(cam.gameObject, c => { c.spawnbat = Obj("Spawnbat"); c.spawncrow = Obj("Spawncrow"); });

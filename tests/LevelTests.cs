@@ -33,6 +33,7 @@ public class LevelTests : GameTest
 	public void AwakeBuildsTheSavedLevelAndItsPickups(int stage, int level)
 	{
 		Play(stage, level);
+		Engine.Run(5);
 		NoErrors();
 		Assert.Equal(level, LoadNextLevel.levelNumber);
 		Assert.NotEmpty(GameObject.FindGameObjectsWithTag("PickupStar"));
@@ -391,42 +392,68 @@ public class LevelTests : GameTest
 	}
 
 	[Fact]
-	public void PropsReactToTheirContactsStageAndLevel()
+	public void PropsTheLevelBuiltReactToTheirContactsStageAndLevel()
 	{
-		Play(2, 3);
-		var icicle = Scenes.Obj("Icicle", "Icicle", 3, 4);
-		icicle.AddComponent<Rigidbody2D>();
-		icicle.AddComponent<BoxCollider2D>();
-		Scenes.Add<Icicle>(icicle);
-		var gusher = Scenes.Obj("Gusher", "Untagged", 8, 0);
-		gusher.AddComponent<Rigidbody2D>();
-		gusher.AddComponent<BoxCollider2D>();
-		var spring = gusher.AddComponent<SpringJoint2D>();
-		Scenes.Add<Gusher>(gusher);
-		var swing = Scenes.Obj("Swing", "Untagged", 12, 3);
-		var hinge = swing.AddComponent<HingeJoint2D>();
-		Scenes.Add<Swings>(swing, s => s.ID = 2);
-		Engine.Step();
-		Assert.Equal(new Vector2(12, 18), hinge.connectedAnchor);
-		Assert.Equal(new Vector2(8, 20), spring.connectedAnchor);
+		// Stage 4 level 3: the NPC on the lever drains the water, with the camera on the water for 3.5 s.
+		Play(4, 3);
+		SkipPreview();
+		GameObject water = Find("Water(Clone)"), cam = Find("Main Camera");
+		float top = water.transform.position.y;
+		Host.Do("contact NPC LeverOne(Clone)");
+		Assert.NotNull(GameObject.Find("switchdown(Clone)"));
+		Engine.Run(2);
+		Assert.Equal(new Vector3(-3.9f, -2.8f, -10), cam.transform.position);
+		Assert.True(water.transform.position.y < top - 2.5f);
+		Engine.Run(2);
+		Assert.True(CameraFollow.maincam);
+		Assert.False(CameraFollow.watercam);
+		Assert.NotEqual(-3.9f, cam.transform.position.x);
+		Assert.Equal(top - 3.6f, water.transform.position.y, 1);
 
-		Engine.Collide(icicle, Find("NPC"));
+		// Stage 2 level 1: the trampoline throws the NPC with one effect per launch, then is pinned again.
+		Play(2, 1);
+		var plank = Find("Springplanks(Clone)");
+		Assert.Equal(plank.transform.position.y + 20, plank.GetComponent<SpringJoint2D>().connectedAnchor.y, 3);
+		Host.Do("hit NPC Springplanks(Clone)");
+		Host.Do("hit NPC Springplanks(Clone)");
+		Assert.Single(GameObject.FindGameObjectsWithTag("Untagged"), o => o.name == "effect(Clone)");
+		Assert.False(plank.GetComponent<Rigidbody2D>().isKinematic);
+		Engine.Run(0.6f);
+		Assert.True(plank.GetComponent<Rigidbody2D>().isKinematic);
+
+		// Stage 4 level 6: icicles fall near a player below them and break up a second after a hit.
+		Play(4, 6);
+		Find("Jonny").transform.position = new Vector3(-9.8f, -5, 0);
+		Engine.Run(3.1f);
+		var icicle = Find("Icicle(Clone)");
+		Assert.Contains(icicle.GetComponent<Rigidbody2D>().gravityScale, new[] { 0.2f, 0.5f, 2f });
+		Host.Do("hit Icicle(Clone) NPC");
 		Engine.Run(0.2f);
 		Assert.Equal("Platform", icicle.tag);
 		Engine.Run(0.9f);
-		Assert.Null(GameObject.Find("Icicle"));
+		Assert.False(icicle);
 		Assert.NotNull(GameObject.Find("fragment(Clone)"));
 		Assert.NotNull(GameObject.Find("icefall(Clone)"));
 
-		Engine.Collide(gusher, Find("NPC"));
-		Assert.NotNull(GameObject.Find("effect(Clone)"));
-		Assert.False(gusher.GetComponent<Rigidbody2D>().isKinematic);
-		Engine.Run(0.6f);
-		Assert.True(gusher.GetComponent<Rigidbody2D>().isKinematic);
-		Engine.Collide(gusher, Find("Jonny"));
-		Assert.False(gusher.GetComponent<Collider2D>().enabled);
-		Engine.Run(1.6f);
-		Assert.True(gusher.GetComponent<Collider2D>().enabled);
+		// Stage 5 level 10: swings hang by their ID, a crate slings 3 s after the feet touch it unless a
+		// crate touches it first, and on this level only something deadly, not the player, presses the
+		// crane switch that frees the wrecking ball.
+		Play(5, 10);
+		var swing = Find("Swingone(Clone)");
+		Assert.Equal(swing.transform.position.y + 5, swing.GetComponent<HingeJoint2D>().connectedAnchor.y, 3);
+		Host.Do("contact CrateSlingtwo(Clone) Feetcollider");
+		Host.Do("contact CrateSlingthree(Clone) Feetcollider");
+		Host.Do("contact CrateSlingthree(Clone) CrateSlingfour(Clone)");
+		Engine.Run(3.1f);
+		Assert.False(Find("CrateSlingtwo(Clone)").GetComponent<Rigidbody2D>().isKinematic);
+		Assert.True(Find("CrateSlingthree(Clone)").GetComponent<Rigidbody2D>().isKinematic);
+		Host.Do("contact Jonny Swingwreckingball(Clone)");
+		Assert.Null(GameObject.Find("switchdown(Clone)"));
+		Scenes.Obj("Spikeball", "Deadly").AddComponent<CircleCollider2D>();
+		Host.Do("contact Spikeball Swingwreckingball(Clone)");
+		Assert.NotNull(GameObject.Find("switchdown(Clone)"));
+		Assert.False(Find("Wreckingball").GetComponent<Rigidbody2D>().isKinematic);
+		NoErrors();
 	}
 
 	[Theory]
