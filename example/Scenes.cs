@@ -127,6 +127,33 @@ public static class Scenes
 		return window;
 	}
 
+	/// <summary>A screen fade prefab (FadeOut: ID 1 fades white out, 0 and 3 fade black in).</summary>
+	static GameObject Fade(string name, int id)
+	{
+		var fade = Engine.Prefab(name);
+		fade.AddComponent<SpriteRenderer>();
+		Add<FadeOut>(fade, f => f.ID = id);
+		return fade;
+	}
+
+	/// <summary>A label that FadeOutText fills by its ID and fades, with a second one as its child when
+	/// childId is given.</summary>
+	static GameObject Label(GameObject label, int id, int childId = 0)
+	{
+		Text(label);
+		Add<FadeOutText>(label, t => t.ID = id);
+		if (childId != 0) Label(Engine.Prefab(label.name + "Value", label.transform), childId);
+		return label;
+	}
+
+	/// <summary>A text prefab whose words are art this project does not hold: it shows its own name.</summary>
+	static GameObject Caption(string name)
+	{
+		var caption = Engine.Prefab(name);
+		Text(caption).text = "[" + name + "]";
+		return caption;
+	}
+
 	/// <summary>A quest or fail notice prefab: its QuestStrings sets its text from QuestStrings.ID.</summary>
 	static GameObject Notice(string name)
 	{
@@ -154,7 +181,7 @@ public static class Scenes
 		if (play)
 		{
 			Add<Platformer2DUserControl>(jonny);
-			Add<PlayerHealth>(jonny, h => h.failObject = Notice("failObject"));
+			Add<PlayerHealth>(jonny, h => { h.failObject = Notice("failObject"); h.fadeBlack = Fade("fadeBlack", 3); });
 			Add<Score>(jonny);
 		}
 		var ground = Obj("Ground", "Platform", 0, -1, "Ground");
@@ -183,13 +210,18 @@ public static class Scenes
 		Add<SpawnObject>(spawner, s => { s.ID = 1; s.minTimeBetweenSpawns = 1; s.maxTimeBetweenSpawns = 2; });
 		var catcher = Obj("BalloonCatcher", "Untagged", 0, 8);
 		catcher.AddComponent<BoxCollider2D>().isTrigger = true;
-		Add<SpawnBalloons>(catcher, s => s.Balloons = Enumerable.Range(1, 4).Select(i =>
+		var balloons = Add<SpawnBalloons>(catcher, s =>
 		{
-			var balloon = Engine.Prefab("Balloon" + i);
-			Engine.Prefab("BalloonBody", balloon.transform).tag = "Balloon" + i;
-			balloon.transform.Find("BalloonBody").gameObject.AddComponent<CircleCollider2D>();
-			return balloon;
-		}).ToArray());
+			s.Balloons = Enumerable.Range(1, 4).Select(i =>
+			{
+				var balloon = Engine.Prefab("Balloon" + i);
+				Engine.Prefab("BalloonBody", balloon.transform).tag = "Balloon" + i;
+				balloon.transform.Find("BalloonBody").gameObject.AddComponent<CircleCollider2D>();
+				return balloon;
+			}).ToArray();
+			s.minSpawnPosX = -8; s.maxSpawnPosX = 8; s.minSpawnPosY = -6; s.maxSpawnPosY = -4;
+		}).Balloons;
+		for (int i = 0; i < 4; i++) UnityEngine.Object.Instantiate(balloons[i], new Vector3(-6 + 4 * i, -5, 0), Quaternion.identity);
 		var bumper = Obj("Bumper", "Untagged", 9, 0);
 		bumper.AddComponent<BoxCollider2D>();
 		Add<DestroyByobject>(bumper);
@@ -374,7 +406,7 @@ public static class Scenes
 		Add<PushTriggNpc>(pushed);
 		Add<FlipNpc>(pushed);
 		Add<PlatformerNpc2D>(npc, n => Set(n, "whatIsGround", (LayerMask)LayerMask.GetMask("Ground")));
-		Add<LoadNextLevel>(npc, l => l.theQuestObject = Notice("theQuestObject"));
+		Add<LoadNextLevel>(npc, l => { l.theQuestObject = Notice("theQuestObject"); l.fadeWhite = Fade("fadeWhite", 1); l.fadeBlack = Fade("fadeBlack", 0); });
 		Add<DeathSounds>(npc);
 
 		var exit = Obj("Exit", "Levelchanger", 30, 0);
@@ -386,12 +418,15 @@ public static class Scenes
 		Button(8, gui);
 		Add<AndroidBackButton>(Obj("BackKey"));
 		Add<Destroyer>(Obj("PreviewHint"), d => d.Id = 1);
+		Label(Obj("LevelLabel", "Untagged", 0, -96), 2);
+		Label(Obj("StageLabel", "Untagged", -1, -96), 3);
 		var help = HelpIds[stage - 1];
 		for (int i = 0; i < help.Length; i++)
 		{
 			var popup = Obj("Help" + help[i], "Untagged", -6 + 1.5f * i, -96.5f);
 			popup.AddComponent<SpriteRenderer>();
-			Button(help[i], gui, -6 + 1.5f * i, -96.5f, "NoWreckercoll").transform.parent = popup.transform;
+			// 30013 hit-tests the Menu layer only (TapButton), the others NoWreckercoll.
+			Button(help[i], gui, -6 + 1.5f * i, -96.5f, help[i] == 30013 ? "Menu" : "NoWreckercoll").transform.parent = popup.transform;
 		}
 	}
 
@@ -448,7 +483,11 @@ public static class Scenes
 			bubble.AddComponent<Rigidbody2D>();
 			bubble.AddComponent<SpriteRenderer>();
 			bubble.AddComponent<CircleCollider2D>().isTrigger = true;
-			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 0.7f }; b.theQuestObject = Notice("theQuestObject"); });
+			Add<BubblegameBubbles>(bubble, b => { b.ID = id; b.gravityRange = new[] { 0.2f, 0.5f, 0.7f }; b.theQuestObject = Notice("theQuestObject");
+				b.scoretext = Label(Engine.Prefab("scoretext"), 6);
+				b.scoretextHigh = Label(Engine.Prefab("scoretextHigh"), 4, 5);
+				b.textHighscore = Label(Engine.Prefab("textHighscore"), 7, 8);
+			});
 			return bubble.GetComponent<Rigidbody2D>();
 		}).ToArray();
 		Add<SpawnObject>(Obj("BubbleSpawner", "Untagged", 0, 6), s => { s.ID = 3; s.backgroundProp = bubbles; });
@@ -476,6 +515,10 @@ public static class Scenes
 		Player(false);
 		var ending = Obj("Ending");
 		Text(ending);
-		Add<DestroyWindow>(ending, w => { w.Id = 6; w.duration = 10; });
+		var credits = Engine.Prefab("Credits");
+		Add<EndCredits>(credits, c => { c.Id = 1; c.duration = 20; c.tset = Caption("tset"); });
+		var gameover = Caption("GamoverLabel");
+		Add<FadeOutText>(gameover, t => { t.ID = 100; t.replaceLabel = Caption("replaceLabel"); });
+		Add<DestroyWindow>(ending, w => { w.Id = 6; w.duration = 10; w.Credits = new[] { credits }; w.Fader = Fade("Fader", 0); w.GamoverLabel = gameover; });
 	}
 }

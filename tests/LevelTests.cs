@@ -374,8 +374,9 @@ public class LevelTests : GameTest
 		Engine.Run(2);
 		Engine.Collide(jonny, spikes);
 		Assert.False(CameraFollow.playeralive);
-		Engine.Step();
+		Engine.Run(2);
 		Assert.True(Saw("text Level failed!"));
+		Assert.Equal(0.9f, Find("fadeBlack(Clone)").GetComponent<Renderer>().material.color.a, 1);
 		Assert.False(control.enabled);
 		Assert.False(jonny.GetComponent<PlatformerCharacter2D>().enabled);
 		Assert.True(jonny.GetComponent<Collider2D>().isTrigger);
@@ -454,6 +455,34 @@ public class LevelTests : GameTest
 		Assert.NotNull(GameObject.Find("switchdown(Clone)"));
 		Assert.False(Find("Wreckingball").GetComponent<Rigidbody2D>().isKinematic);
 		NoErrors();
+	}
+
+	[Fact]
+	public void PropsNoSceneCarriesSetCratesHatTintAndSpringByStageAndLevel()
+	{
+		Play(2, 9);
+		Scenes.Obj("Hat", "hat").AddComponent<SpriteRenderer>();
+		Scenes.Obj("HatLight", "hatlight").AddComponent<SpriteRenderer>();
+		var crate = Scenes.Obj("Crate", "Crates");
+		crate.AddComponent<Rigidbody2D>();
+		crate.AddComponent<BoxCollider2D>();
+		// Made as prefabs, so that Awake sees the fields set.
+		var tinted = Engine.Prefab("Tinted");
+		Engine.Prefab("Sprite", tinted.transform).AddComponent<SpriteRenderer>();
+		Scenes.Add<ChangeMaterial>(tinted, c => { c.ID = 2; c.woodCrates = new[] { crate }; });
+		var change = Object.Instantiate(tinted.GetComponent<ChangeMaterial>(), new Vector3(), Quaternion.identity);
+		var sprite = change.GetComponentInChildren<SpriteRenderer>();
+		var hanging = Engine.Prefab("Hanging");
+		hanging.AddComponent<SpringJoint2D>();
+		Scenes.Add<SpringPosition>(hanging);
+		var spring = Object.Instantiate(hanging, new Vector3(), Quaternion.identity).GetComponent<SpringJoint2D>();
+		Engine.Step();
+		Assert.Same(change.materials[1], crate.GetComponent<Collider2D>().sharedMaterial);
+		Assert.True(change.hatspr.enabled);
+		Assert.Equal(new Color(0.85f, 0.9f, 1f, 1), sprite.material.color);
+		Assert.InRange(spring.connectedAnchor.x, -0.2f, 10f);
+		Assert.InRange(spring.connectedAnchor.y, 35f, 45f);
+		Assert.InRange(spring.frequency, 0.04f, 0.1f);
 	}
 
 	[Theory]

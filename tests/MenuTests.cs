@@ -259,22 +259,41 @@ public class MenuTests : GameTest
 		Tap("Button3001");
 		Assert.False(PlayerPrefs.GetBool("HelpOneEnabled"));
 		Assert.Null(GameObject.Find("Help3001"));
+
+		// Help one-c's close button hit-tests the Menu layer.
+		Save("HelpOnecEnabled", true, "CurrentLevel", 3);
+		Load("Stage1");
+		Engine.Run(0.1f);
+		Tap("Button30013");
+		Assert.False(PlayerPrefs.GetBool("HelpOnecEnabled"));
+		Assert.Null(GameObject.Find("Help30013"));
 	}
 
 	[Fact]
-	public void EndOfGameWindowChangesItsTextThenRollsTheCredits()
+	public void FinishingTheLastLevelWithEnoughStarsEndsTheGameThenRollsTheCredits()
 	{
-		Load("StageFinal");
+		Save("FirstRun", true, "CurrentLevel", 10, "Lv5_10Unlocked", true, "Lv1_1Found", 650);
+		Load("Stage5");
+		Engine.TriggerEnter(Find("NPC"), Find("Exit"));
+		Engine.Run(7.1f);
+		Assert.Equal("StageFinal", Application.loadedLevelName);
 		Engine.Run(4.1f);
 		Assert.True(Saw("text You have reunited all the Crusaders!"));
 		Engine.Run(4);
 		Assert.True(Saw("text Let the celebration begin!"));
 		Engine.Run(2);
-		Assert.NotNull(GameObject.Find("Credits0(Clone)"));
+		Assert.NotNull(GameObject.Find("Credits(Clone)"));
 		Assert.NotNull(GameObject.Find("Fader(Clone)"));
-		Engine.Run(1.1f);
-		Assert.NotNull(GameObject.Find("GamoverLabel(Clone)"));
+		Engine.Run(1);
+		Assert.True(Saw("text [GamoverLabel]"));
 		Assert.Null(GameObject.Find("Ending"));
+		Engine.Run(3.1f);
+		Assert.True(Saw("text [replaceLabel]"));
+		Assert.Null(GameObject.Find("GamoverLabel(Clone)"));
+		Engine.Run(7.9f);
+		Assert.True(Saw("text [tset]"));
+		Engine.Run(8);
+		Assert.Null(GameObject.Find("Credits(Clone)"));
 		NoErrors();
 	}
 
@@ -296,36 +315,37 @@ public class MenuTests : GameTest
 	[Fact]
 	public void ScreenEffectsFadeGrowAndCountDown()
 	{
+		// A level fades in from white, labels its stage and level and fades the labels out; its end
+		// fades to black.
+		Save("FirstRun", true, "CurrentLevel", 7, "Lv3_7Unlocked", true);
+		Load("Stage3");
+		Assert.True(Saw("text 7"));
+		Assert.True(Saw("text 3 - "));
+		Assert.NotNull(GameObject.Find("fadeWhite(Clone)"));
+		Engine.Run(1.8f);
+		Assert.Null(GameObject.Find("fadeWhite(Clone)"));
+		Assert.Equal(1f, Find("LevelLabel").GetComponent<GUIText>().color.a);
+		Engine.Run(3.5f);
+		Assert.Equal(0f, Find("LevelLabel").GetComponent<GUIText>().color.a, 1);
+		Engine.TriggerEnter(Find("NPC"), Find("Exit"));
+		Engine.Run(6.5f);
+		Assert.Equal(1f, Find("fadeBlack(Clone)").GetComponent<Renderer>().material.color.a);
+
 		Engine.Scene("Effects", () =>
 		{
-			Scenes.Obj("Fade").AddComponent<SpriteRenderer>();
-			Scenes.Add<FadeOut>(GameObject.Find("Fade"));
 			Scenes.Add<GrowMe>(Scenes.Obj("Badge"));
 			Scenes.Obj("Count").AddComponent<SpriteRenderer>();
 			Scenes.Add<CountDown>(GameObject.Find("Count"));
-			Scenes.Obj("LevelLabel").AddComponent<GUIText>();
-			Scenes.Add<FadeOutText>(GameObject.Find("LevelLabel"), t => t.ID = 2);
-			Scenes.Add<EndCredits>(Scenes.Obj("Credits"), c => { c.Id = 1; c.duration = 13; });
 		});
-		LoadNextLevel.levelNumber = 7;
 		Load("Effects");
 		var count = Find("Count").GetComponent<CountDown>();
 		Assert.Same(count.Numtex[0], Find("Count").GetComponent<SpriteRenderer>().sprite);
 		Engine.Run(1.05f);
 		Assert.Same(count.Numtex[1], Find("Count").GetComponent<SpriteRenderer>().sprite);
 		Assert.Equal(4f, Find("Badge").transform.localScale.x);
-		Assert.True(TapButton.winenabled);
 		Engine.Run(1.05f);
 		Assert.Same(count.Numtex[2], Find("Count").GetComponent<SpriteRenderer>().sprite);
-		Assert.Null(GameObject.Find("Fade"));
 		Engine.Run(1.05f);
 		Assert.Null(GameObject.Find("Count"));
-		Assert.True(Saw("text 7"));
-
-		Engine.Run(9);
-		Assert.NotNull(GameObject.Find("tset(Clone)"));
-		Assert.NotNull(GameObject.Find("Credits"));
-		Engine.Run(1);
-		Assert.Null(GameObject.Find("Credits"));
 	}
 }

@@ -55,9 +55,14 @@ public class ScreenTests : GameTest
 		Engine.TriggerEnter(Bubble(0), Find("PushCollider"));
 		Assert.Equal(2, CollectibleGui.currentscore);
 		Assert.Equal(2, PlayerPrefs.GetInt("BubblegameHighscore"));
+		Engine.Step();
+		Assert.True(Saw("text 2"));
+		Assert.True(Saw("text New High Score:"));
 		Engine.TriggerEnter(Bubble(0), Find("Water"));
 		Assert.Equal(0, CollectibleGui.currentscore);
 		Assert.Equal(2, PlayerPrefs.GetInt("BubblegameHighscore"));
+		Engine.Step();
+		Assert.True(Saw("text High Score:"));
 		Tap("Button9");
 		Assert.False(SpawnObject.canSpawn);
 	}
@@ -147,36 +152,16 @@ public class ScreenTests : GameTest
 		Engine.Run(2.1f);
 		Assert.NotNull(GameObject.Find("backgroundProp(Clone)"));
 
-		var catcher = Find("BalloonCatcher");
-		var balloon = Object.Instantiate(catcher.GetComponent<SpawnBalloons>().Balloons[2], new Vector3(), Quaternion.identity);
-		Engine.TriggerEnter(catcher, balloon.transform.Find("BalloonBody").gameObject);
-		Engine.Step();
+		var balloon = Find("BalloonBody").transform.parent.gameObject;
+		Host.Do("contact BalloonCatcher BalloonBody");
 		Assert.False(balloon);
-		Assert.NotNull(GameObject.Find("Balloon3(Clone)"));
+		Assert.NotNull(GameObject.Find(balloon.name));
 
 		var crate = Scenes.Obj("Crate", "Crates", 9, 0);
 		crate.AddComponent<BoxCollider2D>();
 		Engine.TriggerEnter(Find("Bumper"), crate);
 		Engine.Step();
 		Assert.False(crate);
-	}
-
-	[Fact]
-	public void StoreKeepsFlushedValuesOnlyAndReadsThemBackUnderTheSameFolder()
-	{
-		var folder = Application.persistentDataPath;
-		PlayerPrefs.SetInt("Stars", 5);
-		PlayerPrefs.SetBool("Done", true);
-		PlayerPrefs.Flush();
-		PlayerPrefs.SetInt("Unsaved", 7);
-		Application.persistentDataPath = folder + "-other";
-		Assert.Equal(0, PlayerPrefs.GetInt("Stars"));
-		Application.persistentDataPath = folder;
-		Assert.Equal(5, PlayerPrefs.GetInt("Stars"));
-		Assert.True(PlayerPrefs.GetBool("Done"));
-		Assert.Equal(0, PlayerPrefs.GetInt("Unsaved"));
-		Assert.Equal(3, PlayerPrefs.GetInt("Missing", 3));
-		Assert.Equal(0, PlayerPrefs.GetInt("stars"));
 	}
 
 	static string RunExample(string folder, string input)

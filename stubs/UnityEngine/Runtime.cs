@@ -163,7 +163,8 @@ namespace UnityEngine
 		public bool enableEmission = true;
 	}
 
-	/// <summary>On-screen text; each new text goes to Engine.Events.</summary>
+	/// <summary>On-screen text; each new text in the scene, and each copy of a prefab's text that comes
+	/// into it, goes to Engine.Events.</summary>
 	public class GUIText : Behaviour
 	{
 		string shown = "";
@@ -173,8 +174,9 @@ namespace UnityEngine
 		public string text
 		{
 			get { return shown; }
-			set { if (value != shown) Engine.Emit("text", value); shown = value; }
+			set { if (value != shown && !gameObject.asset) Engine.Emit("text", value); shown = value; }
 		}
+		internal override void OnCloned() { if (shown != "") Engine.Emit("text", shown); }
 	}
 
 	public class GUIStyle
