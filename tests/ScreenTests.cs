@@ -56,7 +56,7 @@ public class ScreenTests : GameTest
 		Assert.Equal(2, CollectibleGui.currentscore);
 		Assert.Equal(2, PlayerPrefs.GetInt("BubblegameHighscore"));
 		Engine.Step();
-		Assert.True(Saw("text 2"));
+		Assert.Equal("2", Find("scoretext(Clone)").GetComponent<GUIText>().text);
 		Assert.True(Saw("text New High Score:"));
 		Engine.TriggerEnter(Bubble(0), Find("Water"));
 		Assert.Equal(0, CollectibleGui.currentscore);
