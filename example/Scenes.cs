@@ -287,36 +287,36 @@ public static class Scenes
 	static GameObject Prop(int stage, string name)
 	{
 		var prop = Engine.Prefab(name);
-		switch (stage + name)
+		switch (name)
 		{
-			case "4SpawnIce":
+			case "SpawnIce" when stage == 4:
 				var icicle = Engine.Prefab("Icicle");
 				icicle.tag = "Icicle";
 				icicle.AddComponent<BoxCollider2D>();
 				var body = icicle.AddComponent<Rigidbody2D>();
 				Add<Icicle>(icicle, i => { i.fragment = Piece("fragment"); i.icefall = Piece("icefall"); });
 				Add<SpawnObject>(prop, o => { o.backgroundProp = new[] { body }; o.minTimeBetweenSpawns = 1; o.maxTimeBetweenSpawns = 3; });
-				return prop;
-			case "2Miscone": case "2Misctwo": case "2Miscthree":
+				break;
+			case "Miscone" or "Misctwo" or "Miscthree" when stage == 2:
 				prop.AddComponent<Rigidbody2D>();
 				prop.AddComponent<SpringJoint2D>();
 				Add<HotairBalloon>(prop, h => { h.objone = name == "Miscone"; h.objtwo = name == "Misctwo"; h.objthree = name == "Miscthree"; });
-				return prop;
-			case "4LeverOne": case "4LeverTwo":
+				break;
+			case "LeverOne" or "LeverTwo" when stage == 4:
 				prop.AddComponent<SpriteRenderer>();
 				prop.AddComponent<BoxCollider2D>().isTrigger = true;
 				Add<DrainWater>(prop);
-				return prop;
-			case "4Water":
+				break;
+			case "Water" when stage == 4:
 				prop.AddComponent<SpriteRenderer>();
 				Add<DrainMe>(prop, d => d.theObject = prop.transform);
-				return prop;
-			case "4Fxone":
+				break;
+			case "Fxone" when stage == 4:
 				prop.AddComponent<ParticleSystem>();
 				Add<DisableFxobject>(prop);
 				Add<Disable>(prop, d => d.ID = 1);
-				return prop;
-			case "5Swingwreckingball":
+				break;
+			case "Swingwreckingball" when stage == 5:
 				prop.AddComponent<SpriteRenderer>();
 				prop.AddComponent<AudioSource>();
 				prop.AddComponent<CircleCollider2D>().isTrigger = true;
@@ -324,10 +324,7 @@ public static class Scenes
 				ball.tag = "Smelly";
 				ball.AddComponent<Rigidbody2D>();
 				Add<CraneSwitch>(prop);
-				return prop;
-		}
-		switch (name)
-		{
+				break;
 			case "Boulderlarge": case "Bouldermedium": case "Bouldersmall": case "BoulderTrigg":
 				prop.AddComponent<Rigidbody2D>();
 				prop.AddComponent<CircleCollider2D>().isTrigger = true;
