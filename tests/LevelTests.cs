@@ -411,7 +411,8 @@ public class LevelTests : GameTest
 		Assert.NotEqual(-3.9f, cam.transform.position.x);
 		Assert.Equal(top - 3.6f, water.transform.position.y, 1);
 
-		// Stage 2 level 1: the trampoline throws the NPC with one effect per launch, then is pinned again.
+		// Stage 2 level 1: the trampoline throws the NPC with one effect per launch, then is pinned again;
+		// anything else turns its collider off for a while.
 		Play(2, 1);
 		var plank = Find("Springplanks(Clone)");
 		Assert.Equal(plank.transform.position.y + 20, plank.GetComponent<SpringJoint2D>().connectedAnchor.y, 3);
@@ -421,6 +422,10 @@ public class LevelTests : GameTest
 		Assert.False(plank.GetComponent<Rigidbody2D>().isKinematic);
 		Engine.Run(0.6f);
 		Assert.True(plank.GetComponent<Rigidbody2D>().isKinematic);
+		Host.Do("hit Jonny Springplanks(Clone)");
+		Assert.False(plank.GetComponent<Collider2D>().enabled);
+		Engine.Run(1.6f);
+		Assert.True(plank.GetComponent<Collider2D>().enabled);
 
 		// Stage 4 level 6: icicles fall near a player below them and break up a second after a hit.
 		Play(4, 6);
