@@ -174,7 +174,7 @@ namespace UnityEngine
 		public string text
 		{
 			get { return shown; }
-			set { if (value != shown && !gameObject.asset) Engine.Emit("text", value); shown = value; }
+			set { if (value != shown && !gameObject.IsAsset) Engine.Emit("text", value); shown = value; }
 		}
 		internal override void OnCloned() { if (shown != "") Engine.Emit("text", shown); }
 	}
