@@ -28,6 +28,13 @@ public abstract class GameTest
 		Engine.Step();
 	}
 
+	/// <summary>Loads a stage scene on a level that is unlocked, past the first run.</summary>
+	protected static void Play(int stage, int level)
+	{
+		Save("FirstRun", true, "CurrentLevel", level, "Lv" + stage + "_" + level + "Unlocked", true);
+		Load("Stage" + stage);
+	}
+
 	protected static GameObject Find(string name)
 	{
 		var go = GameObject.Find(name);
@@ -36,6 +43,8 @@ public abstract class GameTest
 	}
 
 	protected static void Tap(string name) { Host.Tap(Find(name)); }
+
+	protected static void Touch(string name, string other) { Engine.TriggerEnter(Find(name), Find(other)); }
 
 	protected static void Save(params object[] pairs)
 	{

@@ -7,19 +7,12 @@ using PlayerPrefs = PreviewLabs.PlayerPrefs;
 /// <summary>Jobs 8-15: level build, player, camera, NPC, pickups, level end, damage, props.</summary>
 public class LevelTests : GameTest
 {
-	static void Play(int stage, int level)
-	{
-		Save("FirstRun", true, "CurrentLevel", level, "Lv" + stage + "_" + level + "Unlocked", true);
-		Load("Stage" + stage);
-	}
-
 	static void SkipPreview()
 	{
 		Host.Do("doubletap");
 		Engine.Run(1.1f);
 	}
 
-	static void Touch(string name, string other) { Engine.TriggerEnter(Find(name), Find(other)); }
 
 	public static IEnumerable<object[]> AllLevels()
 	{

@@ -272,9 +272,9 @@ public class MenuTests : GameTest
 	[Fact]
 	public void FinishingTheLastLevelWithEnoughStarsEndsTheGameThenRollsTheCredits()
 	{
-		Save("FirstRun", true, "CurrentLevel", 10, "Lv5_10Unlocked", true, "Lv1_1Found", 650);
-		Load("Stage5");
-		Engine.TriggerEnter(Find("NPC"), Find("Exit"));
+		Save("Lv1_1Found", 650);
+		Play(5, 10);
+		Touch("NPC", "Exit");
 		Engine.Run(7.1f);
 		Assert.Equal("StageFinal", Application.loadedLevelName);
 		Engine.Run(4.1f);
@@ -317,8 +317,7 @@ public class MenuTests : GameTest
 	{
 		// A level fades in from white, labels its stage and level and fades the labels out; its end
 		// fades to black.
-		Save("FirstRun", true, "CurrentLevel", 7, "Lv3_7Unlocked", true);
-		Load("Stage3");
+		Play(3, 7);
 		Assert.True(Saw("text 7"));
 		Assert.True(Saw("text 3 - "));
 		Assert.NotNull(GameObject.Find("fadeWhite(Clone)"));
@@ -327,7 +326,7 @@ public class MenuTests : GameTest
 		Assert.Equal(1f, Find("LevelLabel").GetComponent<GUIText>().color.a);
 		Engine.Run(3.5f);
 		Assert.Equal(0f, Find("LevelLabel").GetComponent<GUIText>().color.a, 1);
-		Engine.TriggerEnter(Find("NPC"), Find("Exit"));
+		Touch("NPC", "Exit");
 		Engine.Run(6.5f);
 		Assert.Equal(1f, Find("fadeBlack(Clone)").GetComponent<Renderer>().material.color.a);
 
