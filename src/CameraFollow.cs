@@ -1271,7 +1271,7 @@ public class CameraFollow : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Gives control back after 5 seconds. Nothing in this class starts it.
+	/// Gives control back after 5 seconds. DrainWater starts it when a lever turns the water view on.
 	/// </summary>
 	IEnumerator PauseControl() {
 		yield return new WaitForSeconds(5);

@@ -45,6 +45,7 @@ public class DrainWater : MonoBehaviour {
 			isfrozen=false;
 			
 			StartCoroutine ("GoBack");
+			Camera.main.GetComponent<CameraFollow>().StartCoroutine ("PauseControl");
 			
 		}
 	}

@@ -388,7 +388,8 @@ public class LevelTests : GameTest
 	[Fact]
 	public void PropsTheLevelBuiltReactToTheirContactsStageAndLevel()
 	{
-		// Stage 4 level 3: the NPC on the lever drains the water, with the camera on the water for 3.5 s.
+		// Stage 4 level 3: the NPC on the lever drains the water, with the camera on the water for 3.5 s,
+		// and the player moves again afterwards.
 		Play(4, 3);
 		SkipPreview();
 		GameObject water = Find("Water(Clone)"), cam = Find("Main Camera");
@@ -403,6 +404,13 @@ public class LevelTests : GameTest
 		Assert.False(CameraFollow.watercam);
 		Assert.NotEqual(-3.9f, cam.transform.position.x);
 		Assert.Equal(top - 3.6f, water.transform.position.y, 1);
+		// Control comes back 5 s after the lever, with no second double tap.
+		float x = Find("Jonny").transform.position.x;
+		Host.Do("wait 2");
+		Host.Do("move 1");
+		Host.Do("wait 1");
+		Host.Do("move 0");
+		Assert.True(Find("Jonny").transform.position.x > x + 0.5f);
 
 		// Stage 2 level 1: the trampoline throws the NPC with one effect per launch, then is pinned again;
 		// anything else turns its collider off for a while.
