@@ -29,8 +29,8 @@ public class CameraFollow : MonoBehaviour {
 	public float	zoomxSmooth = 1f;
 	public float	zoomySmooth = 1f;
 	/// <summary>
-	/// Static, so it keeps its value across scene loads. Only some Start branches assign it, and
-	/// other levels compare against whatever value is left over.
+	/// Static, so it keeps its value across scene loads. Start resets it to 0, and only some Start
+	/// branches then assign another value.
 	/// </summary>
 	public static float camlevel;
 	/// <summary>
@@ -278,6 +278,8 @@ public class CameraFollow : MonoBehaviour {
 		// Reset here because the field is static and would otherwise still be false from a
 		// previous death.
 		playeralive = true;
+
+		camlevel = 0;
 		
 		// Hides the Sawzip group at once. It stays hidden until a later height check or
 		// TrackCampoint enables it.

@@ -150,6 +150,12 @@ public class LevelTests : GameTest
 	[Fact]
 	public void SawsAreSwitchedByTheCameraHeight()
 	{
+		// Stage 4 level 6 sets the height to -1.5; on level 1-1, played next, it is 0 again.
+		Play(4, 6);
+		Play(1, 1);
+		SkipPreview();
+		Assert.Null(GameObject.Find("Saw"));
+
 		GameObject saw = null;
 		Engine.Scene("Stage2", () => { Scenes.Stage(2); saw = GameObject.Find("Saw"); });
 		Play(2, 1);
@@ -378,8 +384,11 @@ public class LevelTests : GameTest
 	[Fact]
 	public void SawKillsAtOnce()
 	{
+		// Saws are on above camlevel, which Start sets to 0 on this level.
 		Play(1, 1);
-		Engine.Run(2.1f);
+		SkipPreview();
+		Find("Jonny").transform.position = new Vector3(10, 3, 0);
+		Engine.Run(1);
 		Engine.Collide(Find("Jonny"), Find("Saw"));
 		Assert.False(CameraFollow.playeralive);
 		Assert.Equal(0f, Find("Jonny").GetComponent<PlayerHealth>().health);
