@@ -36,6 +36,7 @@ public class CampointMovement : MonoBehaviour
 	/// Static, so its value outlives this component and is shared with anything else that reads it.
 	/// </summary>
 	public static bool resetWater = false;
+	private bool previewOver = false;
 
 	/// <summary>
 	/// Awake runs before Start, so the start position and both movepoints are in place before any
@@ -573,15 +574,16 @@ public class CampointMovement : MonoBehaviour
 	}
 
 	/// <summary>
-	/// This runs every physics step, so while a touch reports tapCount 2 the skip branch repeats,
-	/// and each repeat restarts EnablePlayer.
+	/// This runs every physics step. previewOver lets the skip branch run once, so a touch that
+	/// keeps reporting tapCount 2, or a double tap later in play, doesn't hand control over again.
 	/// </summary>
 	void FixedUpdate ()
 	{
 
 		//double tap or a cancelled touch speeds the camera up
 		if (Input.touchCount > 0) {
-			if (Input.touches [0].tapCount == 2 || Input.GetTouch (0).phase == TouchPhase.Canceled) {
+			if (!previewOver && (Input.touches [0].tapCount == 2 || Input.GetTouch (0).phase == TouchPhase.Canceled)) {
+				previewOver = true;
 
 				// Stops the preview so it can't move the camera back after control has been handed
 				// over.

@@ -405,6 +405,8 @@ public class LevelTests : GameTest
 		float top = water.transform.position.y;
 		Host.Do("contact NPC LeverOne(Clone)");
 		Assert.NotNull(GameObject.Find("switchdown(Clone)"));
+		// A double tap in play doesn't cut the water view short.
+		Host.Do("doubletap");
 		Engine.Run(2);
 		Assert.Equal(new Vector3(-3.9f, -2.8f, -10), cam.transform.position);
 		Assert.True(water.transform.position.y < top - 2.5f);
