@@ -3,8 +3,8 @@ using System.Collections;
 
 /// <summary>
 /// One collectible on the collection screen. Start uses saved progress to decide whether it shows
-/// as found and bobs, or is swapped for a replacement object. FixedUpdate animates it and, while no
-/// detail window is open, opens windowone when it is tapped. Collectibles coordinate only through
+/// as found and bobs, or is swapped for a replacement object. FixedUpdate animates it and Update, while
+/// no detail window is open, opens windowone when it is tapped. Collectibles coordinate only through
 /// the static fields.
 /// </summary>
 public class CollectibleGui : MonoBehaviour {
@@ -515,8 +515,9 @@ public class CollectibleGui : MonoBehaviour {
       }
     }
 		
-		// ID 49 is the last regular item. Any ID from 50 to 5000 matches no branch here or in
-		// FixedUpdate, so such an object never changes sprite, never bobs and cannot be tapped.
+		// ID 49 is the last regular item. Any ID from 50 to 5000 matches no branch here, in
+		// FixedUpdate or in Update, so such an object never changes sprite, never bobs and cannot be
+		// tapped.
 		if (ID == 49)
     {
       if (PreviewLabs.PlayerPrefs.GetBool("FoundItem50"))
@@ -595,12 +596,15 @@ public class CollectibleGui : MonoBehaviour {
 			// sprite turns 75 degrees per second about the z axis regardless of frame rate.
 			transform.Rotate (Vector3.back * speed * Time.deltaTime);
 		}
+	}
+
+	void Update(){
 
 		// wintwoenabled is static. Once any collectible opens its window, every collectible stops
 		// tinting and reading touches here until the flag is set back to false.
 		if (wintwoenabled == false) {
 			// Renderer.material gives this object its own material instance, so the tint does not
-			// change other objects sharing the material. Resetting to colorUp every step clears
+			// change other objects sharing the material. Resetting to colorUp every frame clears
 			// any tint left from an earlier touch.
 			gameObject.GetComponent<Renderer>().material.color = colorUp;
 			// Taps are ignored while SpawnObject.canSpawn is true. The touchCount check also
@@ -632,9 +636,9 @@ public class CollectibleGui : MonoBehaviour {
 							// Instantiate, so any code the new window runs while being created
 							// already sees the new value.
 							number = 1;
-							// Setting the flag in the same step as the spawn means a tap opens
+							// Setting the flag in the same frame as the spawn means a tap opens
 							// exactly one window. From now on the guard above and the check at the
-							// top of FixedUpdate both fail, for this collectible and every other
+							// top of Update both fail, for this collectible and every other
 							// one.
 							wintwoenabled = true;
 							// pos is declared as Vector2, so the Vector3 loses its z and the
@@ -659,7 +663,7 @@ public class CollectibleGui : MonoBehaviour {
 							Instantiate(windowone, pos, Quaternion.identity);
 						}
 					}
-					// Unlike ID 0, this item turns colorPushed only in the step its window opens.
+					// Unlike ID 0, this item turns colorPushed only in the frame its window opens.
 					// After that the whole block above is skipped, so the tint stays until the
 					// shared flag is cleared.
 					if (wintwoenabled == false) {
