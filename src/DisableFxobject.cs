@@ -54,13 +54,13 @@ public class DisableFxobject : MonoBehaviour {
 				}
 			}
 
-			// This distance check runs after the pausefx block and overrides it, so emission
-			// depends on the distance whenever the player is set.
+			// This distance check runs after the pausefx block; it turns emission off out of
+			// range and only turns it back on when an ID 0 effect is not paused.
 			if(player){
 					if(Distance() >= range){
 						particlesys.enableEmission = false;
 					}else{
-						particlesys.enableEmission = true;
+						particlesys.enableEmission = !(ID==0 && pausefx);
 						}
 			}
 	}
