@@ -17,9 +17,9 @@ public class DisablemenuHat : MonoBehaviour {
 	
 	void Awake()
 	{
+		theScript = GetComponent<ChangeMaterial>();
 		if (theScript)
 		{
-			theScript = GetComponent<ChangeMaterial>();
 			if (Application.loadedLevelName == "Collectibles")
 				theScript.enabled = false;
 		}
@@ -38,14 +38,16 @@ public class DisablemenuHat : MonoBehaviour {
 		if (Application.loadedLevelName == "Collectibles")
 			menu = true;
 	
-		if (hat) 
+		GameObject hatObj = GameObject.FindGameObjectWithTag("hat");
+		if (hatObj) 
 		{
-			hat = GameObject.FindGameObjectWithTag("hat").transform;
+			hat = hatObj.transform;
 			hatspr = hat.GetComponent<SpriteRenderer> ();
 		}
 		
-		if (lhatlgt) {
-			lhatlgt = GameObject.FindGameObjectWithTag("hatlight").transform;
+		GameObject lhatObj = GameObject.FindGameObjectWithTag("hatlight");
+		if (lhatObj) {
+			lhatlgt = lhatObj.transform;
 			lhatspr = lhatlgt.GetComponent<SpriteRenderer> ();
 		}
 		
