@@ -2425,11 +2425,11 @@ public class LoadNextLevel : MonoBehaviour {
 				
 				PreviewLabs.PlayerPrefs.Flush();
 				
-				// "TotalGamestars" was last written in Start by AddTotGameStars, so this compares
-				// the total as of scene start and does not include this run's stars.
+				// totGameStars was summed in Start by AddTotGameStars, so this run's stars are
+				// added on top, matching the unlock test in SetTotStarsfound.
 				// enableNextStage makes MakeText show the notice that the next stage is still
 				// locked.
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 120)
+				if(totGameStars + Score.stars >= 120)
 				{
 					enableNextStage = false;
 				}
@@ -2441,8 +2441,8 @@ public class LoadNextLevel : MonoBehaviour {
 				yield return new WaitForSeconds(7f);
 				
 				// The same test is repeated after the wait, so the scene choice matches the notice
-				// shown by MakeText unless the key changes during the 7 seconds.
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 120)
+				// shown by MakeText.
+				if(totGameStars + Score.stars >= 120)
 				{
 					Application.LoadLevel("Stage2");
 				}
@@ -2481,7 +2481,7 @@ public class LoadNextLevel : MonoBehaviour {
 				
 				PreviewLabs.PlayerPrefs.Flush();
 				
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 240)
+				if(totGameStars + Score.stars >= 240)
 				{
 					enableNextStage = false;
 				}
@@ -2492,7 +2492,7 @@ public class LoadNextLevel : MonoBehaviour {
 
 				yield return new WaitForSeconds(7f);
 				
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 240)
+				if(totGameStars + Score.stars >= 240)
 				{
 					Application.LoadLevel("Stage3");
 				}
@@ -2530,7 +2530,7 @@ public class LoadNextLevel : MonoBehaviour {
 				AddTotLevelsWon();
 				
 				PreviewLabs.PlayerPrefs.Flush();
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 380)
+				if(totGameStars + Score.stars >= 380)
 				{
 					enableNextStage = false;
 				}
@@ -2541,7 +2541,7 @@ public class LoadNextLevel : MonoBehaviour {
 				
 				yield return new WaitForSeconds(7f);
 				
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 380)
+				if(totGameStars + Score.stars >= 380)
 				{
 					Application.LoadLevel("Stage4");
 				}
@@ -2575,7 +2575,7 @@ public class LoadNextLevel : MonoBehaviour {
 				AddTotLevelsWon();
 				
 				PreviewLabs.PlayerPrefs.Flush();
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 490)
+				if(totGameStars + Score.stars >= 490)
 				{
 					enableNextStage = false;
 				}
@@ -2586,7 +2586,7 @@ public class LoadNextLevel : MonoBehaviour {
 				
 				yield return new WaitForSeconds(7f);
 				
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 490)
+				if(totGameStars + Score.stars >= 490)
 				{
 					Application.LoadLevel("Stage5");
 				}
@@ -2622,7 +2622,7 @@ public class LoadNextLevel : MonoBehaviour {
 				PreviewLabs.PlayerPrefs.Flush();
 
 				// 650 is the threshold for the final scene.
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 650)
+				if(totGameStars + Score.stars >= 650)
 				{
 					enableNextStage = false;
 				}
@@ -2633,7 +2633,7 @@ public class LoadNextLevel : MonoBehaviour {
 				
 				yield return new WaitForSeconds(7f);
 				
-				if(PreviewLabs.PlayerPrefs.GetInt("TotalGamestars") >= 650)
+				if(totGameStars + Score.stars >= 650)
 				{
 					Application.LoadLevel("StageFinal");
 				}

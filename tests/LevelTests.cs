@@ -321,12 +321,15 @@ public class LevelTests : GameTest
 	}
 
 	[Theory]
-	[InlineData(120, "Stage2")]
-	[InlineData(119, "StagesMain")]
-	public void FinishingAStageOpensTheNextOnlyWithEnoughStars(int stars, string expected)
+	[InlineData(120, 0, "Stage2")]
+	[InlineData(119, 0, "StagesMain")]
+	[InlineData(119, 1, "Stage2")]
+	public void FinishingAStageOpensTheNextOnlyWithEnoughStars(int stars, int picked, string expected)
 	{
 		Save("Lv2_1Found", stars);
 		Play(1, 10);
+		// The stars picked up in this run count as well.
+		foreach (var star in GameObject.FindGameObjectsWithTag("PickupStar").Take(picked)) Engine.TriggerEnter(Find("Jonny"), star);
 		Touch("NPC", "Exit");
 		Engine.Run(7.1f);
 		Assert.Equal(expected, Application.loadedLevelName);
