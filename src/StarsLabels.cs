@@ -572,10 +572,10 @@ public class StarsLabels : MonoBehaviour
 		if(Id==518 && !PreviewLabs.PlayerPrefs.GetBool ("Lv5_18Unlocked")){DestroyGameObject ();}
 		if(Id==519 && !PreviewLabs.PlayerPrefs.GetBool ("Lv5_19Unlocked")){DestroyGameObject ();}
 		// This is the one level past 10 that gets text. It uses display3, giving "/20", and is
-		// formatted with the value of starsfoundLv5_5.
+		// formatted with the saved found count of stage 5 level 20.
 		if(Id==520)
 		{
-			GetComponent<GUIText>().text = string.Format (display3, starsfoundLv5_5);
+			GetComponent<GUIText>().text = string.Format (display3, PreviewLabs.PlayerPrefs.GetInt("Lv5_20Found"));
 			if(!PreviewLabs.PlayerPrefs.GetBool ("Lv5_20Unlocked")){DestroyGameObject ();}	
 		}
 		
@@ -779,62 +779,62 @@ public class StarsLabels : MonoBehaviour
 //***********   Display combined star content  ***********.
 	void AddTotGameStars ()
 	{
-	// This has the same missing-key rule as in AddTotGameItems. Score.stars is read once per key,
-	// so a missing level contributes whatever Score.stars holds while this Awake runs.
-	totStg1Stars = PreviewLabs.PlayerPrefs.GetInt("Lv1_1Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_2Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_3Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_4Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_5Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_6Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_7Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_8Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_9Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv1_10Found", Score.stars);
+	// Unlike AddTotGameItems, a missing key counts as zero here, so a level never saved adds
+	// nothing to its stage total.
+	totStg1Stars = PreviewLabs.PlayerPrefs.GetInt("Lv1_1Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_2Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_3Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_4Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_5Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_6Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_7Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_8Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_9Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv1_10Found", 0);
 			
-	totStg2Stars = PreviewLabs.PlayerPrefs.GetInt("Lv2_1Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_2Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_3Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_4Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_5Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_6Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_7Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_8Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_9Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv2_10Found", Score.stars);
+	totStg2Stars = PreviewLabs.PlayerPrefs.GetInt("Lv2_1Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_2Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_3Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_4Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_5Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_6Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_7Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_8Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_9Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv2_10Found", 0);
 			
-	totStg3Stars = PreviewLabs.PlayerPrefs.GetInt("Lv3_1Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_2Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_3Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_4Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_5Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_6Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_7Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_8Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_9Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv3_10Found", Score.stars);
+	totStg3Stars = PreviewLabs.PlayerPrefs.GetInt("Lv3_1Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_2Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_3Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_4Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_5Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_6Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_7Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_8Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_9Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv3_10Found", 0);
 			
-	totStg4Stars = PreviewLabs.PlayerPrefs.GetInt("Lv4_1Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_2Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_3Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_4Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_5Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_6Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_7Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_8Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_9Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv4_10Found", Score.stars);
+	totStg4Stars = PreviewLabs.PlayerPrefs.GetInt("Lv4_1Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_2Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_3Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_4Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_5Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_6Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_7Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_8Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_9Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv4_10Found", 0);
 			
-	totStg5Stars = PreviewLabs.PlayerPrefs.GetInt("Lv5_1Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_2Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_3Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_4Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_5Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_6Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_7Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_8Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_9Found", Score.stars) +
-			PreviewLabs.PlayerPrefs.GetInt("Lv5_10Found", Score.stars);
+	totStg5Stars = PreviewLabs.PlayerPrefs.GetInt("Lv5_1Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_2Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_3Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_4Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_5Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_6Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_7Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_8Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_9Found", 0) +
+			PreviewLabs.PlayerPrefs.GetInt("Lv5_10Found", 0);
 
 	
 	// These saved values are what the next instance's Awake loads into the cached totals and what

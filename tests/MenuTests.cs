@@ -164,8 +164,10 @@ public class MenuTests : GameTest
 	public void LevelSelectShowsStarsRemovesLockedLevelsAndOpensAnUnlockedOne()
 	{
 		Save("Lv2_1Unlocked", true, "Lv2_1Found", 7, "Lv2_3Unlocked", true);
+		Score.stars = 3; // as the level played last leaves it
 		Load("StagesMenu2");
 		Assert.Equal("7/10", Find("LevelStars201").GetComponent<GUIText>().text);
+		Assert.Equal(7, PlayerPrefs.GetInt("Totalstars_Stg2"));
 		Assert.Null(GameObject.Find("LevelStars204"));
 		Assert.Null(GameObject.Find("LevelArt204"));
 		Assert.NotNull(GameObject.Find("LevelArt203"));
