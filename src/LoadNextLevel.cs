@@ -111,7 +111,8 @@ public class LoadNextLevel : MonoBehaviour {
 	
 	/// <summary>
 	/// reachedGoal is cleared before Reload, so the end-of-level sequence starts only once per
-	/// goal. The G key sets the flag, and Reload then runs on the next FixedUpdate.
+	/// goal. The G key sets the flag in Update, which sees every frame's key release, and Reload
+	/// then runs on the next FixedUpdate.
 	/// </summary>
 	void FixedUpdate()
 	{
@@ -126,6 +127,10 @@ public class LoadNextLevel : MonoBehaviour {
 			// The fade object is created once, because the flag is cleared first.
 			Instantiate(fadeBlack,new Vector3(0f,0f,0f),Quaternion.identity);
 		}
+	}
+
+	void Update()
+	{
 		if (Input.GetKeyUp(KeyCode.G) && !reachedGoal)
 		{
 			reachedGoal = true;
