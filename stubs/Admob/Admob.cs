@@ -1,4 +1,4 @@
-// Stand-in of the AdMob ad plugin: the game names its namespace (SceneTwoobjects.7.cs) and calls
+// Stand-in of the AdMob ad plugin: the game names its namespace (SceneTwoobjects.Level5.cs) and calls
 // nothing in it, so it holds no members. No ads are served.
 namespace Admob
 {
