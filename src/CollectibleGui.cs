@@ -620,7 +620,7 @@ public class CollectibleGui : MonoBehaviour {
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
 					// Only colliders on the layers in mask are tested. A collectible whose
 					// collider sits on another layer never receives taps.
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					// OverlapPoint returns a single collider under the finger. The tap counts only
 					// when that collider is this object's own, so overlapping collectibles do not
 					// both respond to one touch.
@@ -654,7 +654,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 2;
@@ -676,7 +676,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 3;
@@ -695,7 +695,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 4;
@@ -714,7 +714,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 5;
@@ -733,7 +733,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 6;
@@ -752,7 +752,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 7;
@@ -771,7 +771,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 8;
@@ -790,7 +790,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 9;
@@ -809,7 +809,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 10;
@@ -828,7 +828,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 11;
@@ -847,7 +847,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 12;
@@ -866,7 +866,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 13;
@@ -885,7 +885,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 14;
@@ -904,7 +904,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 15;
@@ -923,7 +923,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 16;
@@ -942,7 +942,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 17;
@@ -961,7 +961,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 18;
@@ -980,7 +980,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 19;
@@ -999,7 +999,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 20;
@@ -1018,7 +1018,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 21;
@@ -1037,7 +1037,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 22;
@@ -1056,7 +1056,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 23;
@@ -1075,7 +1075,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 24;
@@ -1094,7 +1094,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 25;
@@ -1113,7 +1113,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 26;
@@ -1132,7 +1132,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 27;
@@ -1151,7 +1151,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 28;
@@ -1170,7 +1170,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 29;
@@ -1189,7 +1189,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 30;
@@ -1208,7 +1208,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 31;
@@ -1227,7 +1227,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 32;
@@ -1246,7 +1246,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 33;
@@ -1265,7 +1265,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 34;
@@ -1284,7 +1284,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 35;
@@ -1303,7 +1303,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 36;
@@ -1322,7 +1322,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 37;
@@ -1341,7 +1341,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 38;
@@ -1360,7 +1360,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 39;
@@ -1379,7 +1379,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 40;
@@ -1398,7 +1398,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 41;
@@ -1417,7 +1417,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 42;
@@ -1436,7 +1436,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 43;
@@ -1455,7 +1455,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 44;
@@ -1474,7 +1474,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 45;
@@ -1493,7 +1493,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 46;
@@ -1512,7 +1512,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 47;
@@ -1531,7 +1531,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 48;
@@ -1550,7 +1550,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							number = 49;
@@ -1569,7 +1569,7 @@ public class CollectibleGui : MonoBehaviour {
 			  {
 				  Vector3 wp = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
 					Vector2 touchPos = new Vector2(wp.x, wp.y);
-					Collider2D wrecker = (Collider2D) Physics2D.OverlapPoint(touchPos, mask);
+					Collider2D wrecker = Physics2D.OverlapPoint(touchPos, mask);
 					if (wrecker == this.GetComponent<Collider2D>()){
 						if (Input.GetTouch(0).phase == TouchPhase.Ended && windowone != null && wintwoenabled == false){
 							// The last regular item records 50.

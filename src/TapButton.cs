@@ -2148,7 +2148,7 @@ public class TapButton : MonoBehaviour
             {
                 if (Input.touchCount > 0)
                 {
-                    Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                    Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                     pos = new Vector2(mPos.x, mPos.y);
                     if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                     {
@@ -2198,7 +2198,7 @@ public class TapButton : MonoBehaviour
             {
                 if (Input.touchCount > 0)
                 {
-                    Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                    Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                     pos = new Vector2(mPos.x, mPos.y);
                     if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                     {
@@ -2242,7 +2242,7 @@ public class TapButton : MonoBehaviour
             {
                 if (Input.touchCount > 0)
                 {
-                    Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                    Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                     pos = new Vector2(mPos.x, mPos.y);
                     if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                     {
@@ -2285,7 +2285,7 @@ public class TapButton : MonoBehaviour
             {
                 if (Input.touchCount > 0)
                 {
-                    Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                    Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                     pos = new Vector2(mPos.x, mPos.y);
                     if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                     {
@@ -2328,7 +2328,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2361,7 +2361,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2392,7 +2392,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2423,7 +2423,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2454,7 +2454,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2485,7 +2485,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2516,7 +2516,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2547,7 +2547,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2578,7 +2578,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2609,7 +2609,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2640,7 +2640,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2671,7 +2671,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2702,7 +2702,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2733,7 +2733,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2764,7 +2764,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2795,7 +2795,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2826,7 +2826,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2857,7 +2857,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2888,7 +2888,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2919,7 +2919,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2950,7 +2950,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -2981,7 +2981,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3013,7 +3013,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3044,7 +3044,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3075,7 +3075,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3106,7 +3106,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3137,7 +3137,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3168,7 +3168,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3199,7 +3199,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3230,7 +3230,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3261,7 +3261,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3292,7 +3292,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3324,7 +3324,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3355,7 +3355,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3386,7 +3386,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3417,7 +3417,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3449,7 +3449,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3480,7 +3480,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3511,7 +3511,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3542,7 +3542,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3573,7 +3573,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3605,7 +3605,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3637,7 +3637,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3668,7 +3668,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3699,7 +3699,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3730,7 +3730,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3762,7 +3762,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3793,7 +3793,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3824,7 +3824,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
@@ -3855,7 +3855,7 @@ public class TapButton : MonoBehaviour
         {
             if (Input.touchCount > 0)
             {
-                Vector3 mPos = Camera.main.ScreenToWorldPoint((Vector3)Input.GetTouch(0).position);
+                Vector3 mPos = Camera.main.ScreenToWorldPoint(Input.GetTouch(0).position);
                 pos = new Vector2(mPos.x, mPos.y);
                 if (GetComponent<Collider2D>() == Physics2D.OverlapPoint(pos))
                 {
