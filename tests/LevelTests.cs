@@ -4,7 +4,7 @@ using UnityEngine;
 using Xunit;
 using PlayerPrefs = PreviewLabs.PlayerPrefs;
 
-/// <summary>Jobs 8-15: level build, player, camera, NPC, pickups, level end, damage, props.</summary>
+/// <summary>Level build, player, camera, NPC, pickups, level end, damage, props.</summary>
 public class LevelTests : GameTest
 {
 	static void SkipPreview()

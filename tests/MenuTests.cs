@@ -3,7 +3,7 @@ using UnityEngine;
 using Xunit;
 using PlayerPrefs = PreviewLabs.PlayerPrefs;
 
-/// <summary>Jobs 1-7: boot, menus, stage and level select, tools, help popups, windows.</summary>
+/// <summary>Boot, menus, stage and level select, tools, help popups, windows.</summary>
 public class MenuTests : GameTest
 {
 	[Fact]

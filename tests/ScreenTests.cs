@@ -5,7 +5,7 @@ using UnityEngine;
 using Xunit;
 using PlayerPrefs = PreviewLabs.PlayerPrefs;
 
-/// <summary>Jobs 16-20: collectibles, bubble minigame, achievements, menu props, saved progress.</summary>
+/// <summary>Collectibles, bubble minigame, achievements, menu props, saved progress.</summary>
 public class ScreenTests : GameTest
 {
 	[Fact]
