@@ -65,24 +65,21 @@ public class PlayerHealth : MonoBehaviour {
 					// playeralive is cleared right after.
 					if(CameraFollow.playeralive)
 					{
-						Vector2 tpfs = new Vector3 (0, 0, 0);
 						QuestStrings.ID = 1001;
 						
-						Instantiate(failObject, tpfs, Quaternion.identity);
+						Instantiate(failObject, new Vector3(0, 0, 0), Quaternion.identity);
 						Instantiate (fadeBlack, new Vector3(0, 0, 0), Quaternion.identity);
 					}
 					CameraFollow.playeralive = false;
 
 					// Trigger colliders stop physical contact, so the body falls through the
 					// level.
-					Collider2D[] temp = GetComponents<Collider2D>();
-					foreach (Collider2D coln in temp)
+					foreach (Collider2D coln in GetComponents<Collider2D>())
 					{
 						coln.isTrigger = true;
 					}
 					
-					Collider2D[] rtem = GetComponentsInChildren<Collider2D>();
-					foreach (Collider2D colm in rtem)
+					foreach (Collider2D colm in GetComponentsInChildren<Collider2D>())
 					{
 						colm.isTrigger = true;
 					}
@@ -110,22 +107,19 @@ public class PlayerHealth : MonoBehaviour {
 			{
 					if(CameraFollow.playeralive)
 					{
-						Vector2 tpfs = new Vector3 (0, 0, 0);
 						QuestStrings.ID = 1001;
 						
-						Instantiate(failObject, tpfs, Quaternion.identity);
+						Instantiate(failObject, new Vector3(0, 0, 0), Quaternion.identity);
 						Instantiate (fadeBlack, new Vector3(0, 0, 0), Quaternion.identity);
 					}
 					CameraFollow.playeralive = false;
 
-					Collider2D[] temp = GetComponents<Collider2D>();
-					foreach (Collider2D coln in temp)
+					foreach (Collider2D coln in GetComponents<Collider2D>())
 					{
 						coln.isTrigger = true;
 					}
 					
-					Collider2D[] rtem = GetComponentsInChildren<Collider2D>();
-					foreach (Collider2D colm in rtem)
+					foreach (Collider2D colm in GetComponentsInChildren<Collider2D>())
 					{
 						colm.isTrigger = true;
 					}
@@ -192,14 +186,12 @@ public class PlayerHealth : MonoBehaviour {
 	/// Used on death: sets health to zero and shows the bar at full width in red.
 	/// </summary>
 	public void TakemoreDamage (Transform enemy) {
-		Collider2D[] temp = GetComponents<Collider2D>();
-		foreach (Collider2D coln in temp)
+		foreach (Collider2D coln in GetComponents<Collider2D>())
 		{
 			coln.isTrigger = true;
 		}
 		
-		Collider2D[] rtem = GetComponentsInChildren<Collider2D>();
-		foreach (Collider2D colm in rtem)
+		foreach (Collider2D colm in GetComponentsInChildren<Collider2D>())
 		{
 			colm.isTrigger = true;
 		}
