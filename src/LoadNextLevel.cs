@@ -59,6 +59,10 @@ public class LoadNextLevel : MonoBehaviour {
 	/// consumed by FixedUpdate.
 	/// </summary>
 	public static bool reachedGoal;
+	/// <summary>
+	/// levelEnded is set by Reload, so a goal or G key after the end sequence has started is ignored.
+	/// </summary>
+	private bool levelEnded;
 	
 	void Start()
 	{	
@@ -110,16 +114,17 @@ public class LoadNextLevel : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// reachedGoal is cleared before Reload, so the end-of-level sequence starts only once per
-	/// goal. The G key sets the flag in Update, which sees every frame's key release, and Reload
-	/// then runs on the next FixedUpdate.
+	/// reachedGoal is cleared before Reload, and Reload sets levelEnded, so the end-of-level
+	/// sequence starts only once per level. The G key sets the flag in Update, which sees every
+	/// frame's key release, and Reload then runs on the next FixedUpdate.
 	/// </summary>
 	void FixedUpdate()
 	{
 		if (reachedGoal)
 		{
 			reachedGoal = false;
-			Reload();
+			if (!levelEnded)
+				Reload();
 		}
 		if (enableFade)
 		{
@@ -144,6 +149,7 @@ public class LoadNextLevel : MonoBehaviour {
 	/// </summary>
 	void  Reload()
 	{
+		levelEnded = true;
 		playerhealthscript.anim.SetBool("Joy", true);
 		if(playercontrol.enabled)
 		{

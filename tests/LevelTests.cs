@@ -295,8 +295,11 @@ public class LevelTests : GameTest
 	{
 		Play(2, 5);
 		Input.ReleaseKey(KeyCode.G);
+		Engine.Run(0.5f);
+		Input.ReleaseKey(KeyCode.G);
 		Engine.Run(7.1f);
 		Assert.True(PlayerPrefs.GetBool("Stg2_5Complete"));
+		Assert.False(PlayerPrefs.GetBool("Stg2_6Complete"));
 		Assert.Equal(6, LoadNextLevel.levelNumber);
 		Assert.Equal("Stage2", Application.loadedLevelName);
 	}
