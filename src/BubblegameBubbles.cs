@@ -41,7 +41,7 @@ public class BubblegameBubbles : MonoBehaviour {
         // landed.
         posthree = new Vector3(transform.position.x, -4.3f, 0);
 
-        // Each bubble keeps its own copy, read once when it spawns.
+        // Each bubble keeps its own copy, read when it spawns and again when it is pushed.
         highscore = PreviewLabs.PlayerPrefs.GetInt("BubblegameHighscore");
 
         if (Application.loadedLevelName == "Collectibles")
@@ -88,8 +88,10 @@ public class BubblegameBubbles : MonoBehaviour {
                     {
                         StartCoroutine("MakeText");
                     }
-                    // Each pickup above the cached value rewrites the stored high score, then
-                    // raises the cache.
+                    // The copy is read again here, since other bubbles may have raised the stored
+                    // high score since this one spawned. Each pickup above it rewrites the stored
+                    // high score, then raises the copy.
+                    highscore = PreviewLabs.PlayerPrefs.GetInt("BubblegameHighscore");
                     if (CollectibleGui.currentscore > highscore)
                     {
                         StartCoroutine("Doscore");

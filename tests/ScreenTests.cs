@@ -50,6 +50,7 @@ public class ScreenTests : GameTest
 		Engine.Run(3.1f);
 		Assert.True(Saw("text Quest complete!\nFound mini game"));
 		Assert.Contains(new[] { "Bubble0(Clone)", "Bubble1(Clone)", "Bubble2(Clone)" }, n => GameObject.Find(n) != null);
+		var early = Bubble(0);
 
 		Engine.TriggerEnter(Bubble(0), Find("PushCollider"));
 		Engine.TriggerEnter(Bubble(0), Find("PushCollider"));
@@ -63,6 +64,8 @@ public class ScreenTests : GameTest
 		Assert.Equal(2, PlayerPrefs.GetInt("BubblegameHighscore"));
 		Engine.Step();
 		Assert.True(Saw("text High Score:"));
+		Engine.TriggerEnter(early, Find("PushCollider"));
+		Assert.Equal(2, PlayerPrefs.GetInt("BubblegameHighscore"));
 		Tap("Button9");
 		Assert.False(SpawnObject.canSpawn);
 	}
