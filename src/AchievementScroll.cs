@@ -247,6 +247,7 @@ public class AchievementScroll : MonoBehaviour {
 			{
 				styleOne.fontSize = 13;
 			}
+			fsize = styleOne.fontSize;
 		}
 	
 		if(Application.platform == RuntimePlatform.Android)
@@ -385,8 +386,8 @@ public class AchievementScroll : MonoBehaviour {
 	void OnGUI () {
 		GUI.skin = optionsSkin;
 		// Both styles are reset to fsize every frame, so font sizes set in Start only reach the
-		// screen through fsize. fsize is assigned only in the Android branch and otherwise keeps
-		// its default of 0, which GUIStyle treats as the font's own size.
+		// screen through fsize. fsize is assigned only in the iPhone and Android branches and
+		// otherwise keeps its default of 0, which GUIStyle treats as the font's own size.
 		styleOne.fontSize = fsize;
 		styleTwo.fontSize = fsize;
 		

@@ -146,6 +146,11 @@ public class ScreenTests : GameTest
 		Input.SetTouch(new Vector2(Screen.width / 2f, Screen.height / 2f), TouchPhase.Moved, 1, new Vector2(0, 50));
 		Engine.Step();
 		Assert.True(list.scrollPosition.y >= before + 50);
+
+		Application.platform = RuntimePlatform.IPhonePlayer;
+		Load("Achievements");
+		Engine.Step();
+		Assert.Equal(34, Find("AchievementList").GetComponent<AchievementScroll>().styleTwo.fontSize);
 	}
 
 	[Fact]
