@@ -41,9 +41,6 @@ public class BubblegameBubbles : MonoBehaviour {
         // landed.
         posthree = new Vector3(transform.position.x, -4.3f, 0);
 
-        // Each bubble keeps its own copy, read when it spawns and again when it is pushed.
-        highscore = PreviewLabs.PlayerPrefs.GetInt("BubblegameHighscore");
-
         if (Application.loadedLevelName == "Collectibles")
         {
             minigame = true;
@@ -88,8 +85,8 @@ public class BubblegameBubbles : MonoBehaviour {
                     {
                         StartCoroutine("MakeText");
                     }
-                    // The copy is read again here, since other bubbles may have raised the stored
-                    // high score since this one spawned. Each pickup above it rewrites the stored
+                    // The stored high score is read here, not when the bubble spawns, since other
+                    // bubbles may have raised it since. Each pickup above it rewrites the stored
                     // high score, then raises the copy.
                     highscore = PreviewLabs.PlayerPrefs.GetInt("BubblegameHighscore");
                     if (CollectibleGui.currentscore > highscore)
